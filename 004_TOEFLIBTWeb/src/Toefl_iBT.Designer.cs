@@ -7,10 +7,10 @@ namespace TOEFL_IBT.Web
     /// <summary>
     /// No Metadata Documentation available.
     /// </summary>
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="Toefl_iBTModel", Name="LOAICAUHOILISTENING")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="Toefl_iBTModel", Name="LOAICAUHOILISTENING")]
     [global::System.Serializable()]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
-    public class LOAICAUHOILISTENING : global::System.Data.Objects.DataClasses.EntityObject
+    public class LOAICAUHOILISTENING : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         #region Factory Method
     
@@ -33,7 +33,7 @@ namespace TOEFL_IBT.Web
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int32 MaCauHoiListening
         {
@@ -46,7 +46,7 @@ namespace TOEFL_IBT.Web
                 if (_MaCauHoiListening != value)
                 {
                     ReportPropertyChanging("MaCauHoiListening");
-                    _MaCauHoiListening = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _MaCauHoiListening = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("MaCauHoiListening");
                 }
             }
@@ -56,7 +56,7 @@ namespace TOEFL_IBT.Web
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String TenCauHoiListening
         {
@@ -67,7 +67,7 @@ namespace TOEFL_IBT.Web
             set
             {
                 ReportPropertyChanging("TenCauHoiListening");
-                _TenCauHoiListening = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                _TenCauHoiListening = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 ReportPropertyChanged("TenCauHoiListening");
             }
         }
@@ -76,7 +76,7 @@ namespace TOEFL_IBT.Web
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String MoTa
         {
@@ -87,7 +87,7 @@ namespace TOEFL_IBT.Web
             set
             {
                 ReportPropertyChanging("MoTa");
-                _MoTa = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _MoTa = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("MoTa");
             }
         }
@@ -96,7 +96,7 @@ namespace TOEFL_IBT.Web
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String CachNhanBiet
         {
@@ -107,7 +107,7 @@ namespace TOEFL_IBT.Web
             set
             {
                 ReportPropertyChanging("CachNhanBiet");
-                _CachNhanBiet = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _CachNhanBiet = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("CachNhanBiet");
             }
         }
@@ -116,7 +116,7 @@ namespace TOEFL_IBT.Web
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String CachLamBai
         {
@@ -127,7 +127,7 @@ namespace TOEFL_IBT.Web
             set
             {
                 ReportPropertyChanging("CachLamBai");
-                _CachLamBai = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _CachLamBai = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("CachLamBai");
             }
         }
@@ -136,7 +136,7 @@ namespace TOEFL_IBT.Web
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String CachThaoTacLamBai
         {
@@ -147,7 +147,7 @@ namespace TOEFL_IBT.Web
             set
             {
                 ReportPropertyChanging("CachThaoTacLamBai");
-                _CachThaoTacLamBai = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _CachThaoTacLamBai = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("CachThaoTacLamBai");
             }
         }
@@ -158,21 +158,21 @@ namespace TOEFL_IBT.Web
         /// <summary>
         /// There are no comments for LISTENINGs in the schema.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("Toefl_iBTModel", "FK_LISTENING_LOAICAUHOILISTENING", "LISTENING")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("Toefl_iBTModel", "FK_LISTENING_LOAICAUHOILISTENING", "LISTENING")]
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityCollection<LISTENING> LISTENINGs
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<LISTENING> LISTENINGs
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<LISTENING>("Toefl_iBTModel.FK_LISTENING_LOAICAUHOILISTENING", "LISTENING");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<LISTENING>("Toefl_iBTModel.FK_LISTENING_LOAICAUHOILISTENING", "LISTENING");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<LISTENING>("Toefl_iBTModel.FK_LISTENING_LOAICAUHOILISTENING", "LISTENING", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<LISTENING>("Toefl_iBTModel.FK_LISTENING_LOAICAUHOILISTENING", "LISTENING", value);
                 }
             }
         }
@@ -181,10 +181,10 @@ namespace TOEFL_IBT.Web
     /// <summary>
     /// No Metadata Documentation available.
     /// </summary>
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="Toefl_iBTModel", Name="LOAICAUHOIREADING")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="Toefl_iBTModel", Name="LOAICAUHOIREADING")]
     [global::System.Serializable()]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
-    public class LOAICAUHOIREADING : global::System.Data.Objects.DataClasses.EntityObject
+    public class LOAICAUHOIREADING : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         #region Factory Method
     
@@ -207,7 +207,7 @@ namespace TOEFL_IBT.Web
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int32 MaLoaiCauHoiReading
         {
@@ -220,7 +220,7 @@ namespace TOEFL_IBT.Web
                 if (_MaLoaiCauHoiReading != value)
                 {
                     ReportPropertyChanging("MaLoaiCauHoiReading");
-                    _MaLoaiCauHoiReading = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _MaLoaiCauHoiReading = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("MaLoaiCauHoiReading");
                 }
             }
@@ -230,7 +230,7 @@ namespace TOEFL_IBT.Web
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String TenLoaiCauHoiReading
         {
@@ -241,7 +241,7 @@ namespace TOEFL_IBT.Web
             set
             {
                 ReportPropertyChanging("TenLoaiCauHoiReading");
-                _TenLoaiCauHoiReading = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                _TenLoaiCauHoiReading = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 ReportPropertyChanged("TenLoaiCauHoiReading");
             }
         }
@@ -250,7 +250,7 @@ namespace TOEFL_IBT.Web
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String MoTa
         {
@@ -261,7 +261,7 @@ namespace TOEFL_IBT.Web
             set
             {
                 ReportPropertyChanging("MoTa");
-                _MoTa = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _MoTa = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("MoTa");
             }
         }
@@ -270,7 +270,7 @@ namespace TOEFL_IBT.Web
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String CachNhanBiet
         {
@@ -281,7 +281,7 @@ namespace TOEFL_IBT.Web
             set
             {
                 ReportPropertyChanging("CachNhanBiet");
-                _CachNhanBiet = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _CachNhanBiet = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("CachNhanBiet");
             }
         }
@@ -290,7 +290,7 @@ namespace TOEFL_IBT.Web
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String CachLamBai
         {
@@ -301,7 +301,7 @@ namespace TOEFL_IBT.Web
             set
             {
                 ReportPropertyChanging("CachLamBai");
-                _CachLamBai = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _CachLamBai = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("CachLamBai");
             }
         }
@@ -310,7 +310,7 @@ namespace TOEFL_IBT.Web
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String CachThaoTacLamBai
         {
@@ -321,7 +321,7 @@ namespace TOEFL_IBT.Web
             set
             {
                 ReportPropertyChanging("CachThaoTacLamBai");
-                _CachThaoTacLamBai = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _CachThaoTacLamBai = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("CachThaoTacLamBai");
             }
         }
@@ -332,21 +332,21 @@ namespace TOEFL_IBT.Web
         /// <summary>
         /// There are no comments for READINGs in the schema.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("Toefl_iBTModel", "FK_READING_LOAICAUHOIREADING", "READING")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("Toefl_iBTModel", "FK_READING_LOAICAUHOIREADING", "READING")]
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityCollection<READING> READINGs
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<READING> READINGs
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<READING>("Toefl_iBTModel.FK_READING_LOAICAUHOIREADING", "READING");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<READING>("Toefl_iBTModel.FK_READING_LOAICAUHOIREADING", "READING");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<READING>("Toefl_iBTModel.FK_READING_LOAICAUHOIREADING", "READING", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<READING>("Toefl_iBTModel.FK_READING_LOAICAUHOIREADING", "READING", value);
                 }
             }
         }
@@ -355,10 +355,10 @@ namespace TOEFL_IBT.Web
     /// <summary>
     /// No Metadata Documentation available.
     /// </summary>
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="Toefl_iBTModel", Name="LOAICAUHOISPEAKING")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="Toefl_iBTModel", Name="LOAICAUHOISPEAKING")]
     [global::System.Serializable()]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
-    public class LOAICAUHOISPEAKING : global::System.Data.Objects.DataClasses.EntityObject
+    public class LOAICAUHOISPEAKING : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         #region Factory Method
     
@@ -381,7 +381,7 @@ namespace TOEFL_IBT.Web
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int32 MaLoaiCauHoiSpeaking
         {
@@ -394,7 +394,7 @@ namespace TOEFL_IBT.Web
                 if (_MaLoaiCauHoiSpeaking != value)
                 {
                     ReportPropertyChanging("MaLoaiCauHoiSpeaking");
-                    _MaLoaiCauHoiSpeaking = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _MaLoaiCauHoiSpeaking = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("MaLoaiCauHoiSpeaking");
                 }
             }
@@ -404,7 +404,7 @@ namespace TOEFL_IBT.Web
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String TenLoaiCauHoiSpeaking
         {
@@ -415,7 +415,7 @@ namespace TOEFL_IBT.Web
             set
             {
                 ReportPropertyChanging("TenLoaiCauHoiSpeaking");
-                _TenLoaiCauHoiSpeaking = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                _TenLoaiCauHoiSpeaking = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 ReportPropertyChanged("TenLoaiCauHoiSpeaking");
             }
         }
@@ -424,7 +424,7 @@ namespace TOEFL_IBT.Web
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String MoTa
         {
@@ -435,7 +435,7 @@ namespace TOEFL_IBT.Web
             set
             {
                 ReportPropertyChanging("MoTa");
-                _MoTa = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _MoTa = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("MoTa");
             }
         }
@@ -444,7 +444,7 @@ namespace TOEFL_IBT.Web
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String NoiDungVanBanHuongDan
         {
@@ -455,7 +455,7 @@ namespace TOEFL_IBT.Web
             set
             {
                 ReportPropertyChanging("NoiDungVanBanHuongDan");
-                _NoiDungVanBanHuongDan = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _NoiDungVanBanHuongDan = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("NoiDungVanBanHuongDan");
             }
         }
@@ -464,7 +464,7 @@ namespace TOEFL_IBT.Web
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String NoiDungDocHuongDan
         {
@@ -475,7 +475,7 @@ namespace TOEFL_IBT.Web
             set
             {
                 ReportPropertyChanging("NoiDungDocHuongDan");
-                _NoiDungDocHuongDan = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _NoiDungDocHuongDan = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("NoiDungDocHuongDan");
             }
         }
@@ -484,7 +484,7 @@ namespace TOEFL_IBT.Web
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String HinhAnh
         {
@@ -495,7 +495,7 @@ namespace TOEFL_IBT.Web
             set
             {
                 ReportPropertyChanging("HinhAnh");
-                _HinhAnh = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _HinhAnh = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("HinhAnh");
             }
         }
@@ -504,7 +504,7 @@ namespace TOEFL_IBT.Web
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<global::System.Int32> ThoiGianChuanBi
         {
@@ -515,7 +515,7 @@ namespace TOEFL_IBT.Web
             set
             {
                 ReportPropertyChanging("ThoiGianChuanBi");
-                _ThoiGianChuanBi = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _ThoiGianChuanBi = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("ThoiGianChuanBi");
             }
         }
@@ -524,7 +524,7 @@ namespace TOEFL_IBT.Web
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<global::System.Int32> ThoiGianSpeaking
         {
@@ -535,7 +535,7 @@ namespace TOEFL_IBT.Web
             set
             {
                 ReportPropertyChanging("ThoiGianSpeaking");
-                _ThoiGianSpeaking = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _ThoiGianSpeaking = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("ThoiGianSpeaking");
             }
         }
@@ -544,7 +544,7 @@ namespace TOEFL_IBT.Web
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String DocHuongDanPractice
         {
@@ -555,7 +555,7 @@ namespace TOEFL_IBT.Web
             set
             {
                 ReportPropertyChanging("DocHuongDanPractice");
-                _DocHuongDanPractice = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _DocHuongDanPractice = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("DocHuongDanPractice");
             }
         }
@@ -564,7 +564,7 @@ namespace TOEFL_IBT.Web
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<global::System.Int32> ThoiGianDocDoanVan
         {
@@ -575,7 +575,7 @@ namespace TOEFL_IBT.Web
             set
             {
                 ReportPropertyChanging("ThoiGianDocDoanVan");
-                _ThoiGianDocDoanVan = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _ThoiGianDocDoanVan = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("ThoiGianDocDoanVan");
             }
         }
@@ -586,21 +586,21 @@ namespace TOEFL_IBT.Web
         /// <summary>
         /// There are no comments for CACHTHAOTACSPEAKINGs in the schema.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("Toefl_iBTModel", "FK_CACHTHAOTACSPEAKING_LOAICAUHOISPEAKING", "CACHTHAOTACSPEAKING")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("Toefl_iBTModel", "FK_CACHTHAOTACSPEAKING_LOAICAUHOISPEAKING", "CACHTHAOTACSPEAKING")]
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityCollection<CACHTHAOTACSPEAKING> CACHTHAOTACSPEAKINGs
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<CACHTHAOTACSPEAKING> CACHTHAOTACSPEAKINGs
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<CACHTHAOTACSPEAKING>("Toefl_iBTModel.FK_CACHTHAOTACSPEAKING_LOAICAUHOISPEAKING", "CACHTHAOTACSPEAKING");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<CACHTHAOTACSPEAKING>("Toefl_iBTModel.FK_CACHTHAOTACSPEAKING_LOAICAUHOISPEAKING", "CACHTHAOTACSPEAKING");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<CACHTHAOTACSPEAKING>("Toefl_iBTModel.FK_CACHTHAOTACSPEAKING_LOAICAUHOISPEAKING", "CACHTHAOTACSPEAKING", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<CACHTHAOTACSPEAKING>("Toefl_iBTModel.FK_CACHTHAOTACSPEAKING_LOAICAUHOISPEAKING", "CACHTHAOTACSPEAKING", value);
                 }
             }
         }
@@ -608,21 +608,21 @@ namespace TOEFL_IBT.Web
         /// <summary>
         /// There are no comments for SPEAKINGs in the schema.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("Toefl_iBTModel", "FK_SPEAKING_LOAICAUHOISPEAKING", "SPEAKING")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("Toefl_iBTModel", "FK_SPEAKING_LOAICAUHOISPEAKING", "SPEAKING")]
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityCollection<SPEAKING> SPEAKINGs
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<SPEAKING> SPEAKINGs
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<SPEAKING>("Toefl_iBTModel.FK_SPEAKING_LOAICAUHOISPEAKING", "SPEAKING");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<SPEAKING>("Toefl_iBTModel.FK_SPEAKING_LOAICAUHOISPEAKING", "SPEAKING");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<SPEAKING>("Toefl_iBTModel.FK_SPEAKING_LOAICAUHOISPEAKING", "SPEAKING", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<SPEAKING>("Toefl_iBTModel.FK_SPEAKING_LOAICAUHOISPEAKING", "SPEAKING", value);
                 }
             }
         }
@@ -631,10 +631,10 @@ namespace TOEFL_IBT.Web
     /// <summary>
     /// No Metadata Documentation available.
     /// </summary>
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="Toefl_iBTModel", Name="LOAICAUHOIWRITING")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="Toefl_iBTModel", Name="LOAICAUHOIWRITING")]
     [global::System.Serializable()]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
-    public class LOAICAUHOIWRITING : global::System.Data.Objects.DataClasses.EntityObject
+    public class LOAICAUHOIWRITING : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         #region Factory Method
     
@@ -657,7 +657,7 @@ namespace TOEFL_IBT.Web
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int32 MaLoaiCauHoiWriting
         {
@@ -670,7 +670,7 @@ namespace TOEFL_IBT.Web
                 if (_MaLoaiCauHoiWriting != value)
                 {
                     ReportPropertyChanging("MaLoaiCauHoiWriting");
-                    _MaLoaiCauHoiWriting = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _MaLoaiCauHoiWriting = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("MaLoaiCauHoiWriting");
                 }
             }
@@ -680,7 +680,7 @@ namespace TOEFL_IBT.Web
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String TenLoaiCauHoiWriting
         {
@@ -691,7 +691,7 @@ namespace TOEFL_IBT.Web
             set
             {
                 ReportPropertyChanging("TenLoaiCauHoiWriting");
-                _TenLoaiCauHoiWriting = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                _TenLoaiCauHoiWriting = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 ReportPropertyChanged("TenLoaiCauHoiWriting");
             }
         }
@@ -700,7 +700,7 @@ namespace TOEFL_IBT.Web
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String MoTa
         {
@@ -711,7 +711,7 @@ namespace TOEFL_IBT.Web
             set
             {
                 ReportPropertyChanging("MoTa");
-                _MoTa = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _MoTa = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("MoTa");
             }
         }
@@ -720,7 +720,7 @@ namespace TOEFL_IBT.Web
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String CachLamBai
         {
@@ -731,7 +731,7 @@ namespace TOEFL_IBT.Web
             set
             {
                 ReportPropertyChanging("CachLamBai");
-                _CachLamBai = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _CachLamBai = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("CachLamBai");
             }
         }
@@ -740,7 +740,7 @@ namespace TOEFL_IBT.Web
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<global::System.Int32> ThoiGianLamBai
         {
@@ -751,7 +751,7 @@ namespace TOEFL_IBT.Web
             set
             {
                 ReportPropertyChanging("ThoiGianLamBai");
-                _ThoiGianLamBai = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _ThoiGianLamBai = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("ThoiGianLamBai");
             }
         }
@@ -760,7 +760,7 @@ namespace TOEFL_IBT.Web
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String NoiDungVanBanHuongDan
         {
@@ -771,7 +771,7 @@ namespace TOEFL_IBT.Web
             set
             {
                 ReportPropertyChanging("NoiDungVanBanHuongDan");
-                _NoiDungVanBanHuongDan = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _NoiDungVanBanHuongDan = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("NoiDungVanBanHuongDan");
             }
         }
@@ -780,7 +780,7 @@ namespace TOEFL_IBT.Web
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String NoiDungDocHuongDan
         {
@@ -791,7 +791,7 @@ namespace TOEFL_IBT.Web
             set
             {
                 ReportPropertyChanging("NoiDungDocHuongDan");
-                _NoiDungDocHuongDan = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _NoiDungDocHuongDan = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("NoiDungDocHuongDan");
             }
         }
@@ -800,7 +800,7 @@ namespace TOEFL_IBT.Web
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<global::System.Int32> ThoiGianDocDoanVan
         {
@@ -811,7 +811,7 @@ namespace TOEFL_IBT.Web
             set
             {
                 ReportPropertyChanging("ThoiGianDocDoanVan");
-                _ThoiGianDocDoanVan = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _ThoiGianDocDoanVan = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("ThoiGianDocDoanVan");
             }
         }
@@ -820,7 +820,7 @@ namespace TOEFL_IBT.Web
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String HuongDanPracTice
         {
@@ -831,7 +831,7 @@ namespace TOEFL_IBT.Web
             set
             {
                 ReportPropertyChanging("HuongDanPracTice");
-                _HuongDanPracTice = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _HuongDanPracTice = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("HuongDanPracTice");
             }
         }
@@ -840,7 +840,7 @@ namespace TOEFL_IBT.Web
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String DocHuongDanPracTice
         {
@@ -851,7 +851,7 @@ namespace TOEFL_IBT.Web
             set
             {
                 ReportPropertyChanging("DocHuongDanPracTice");
-                _DocHuongDanPracTice = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _DocHuongDanPracTice = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("DocHuongDanPracTice");
             }
         }
@@ -862,21 +862,21 @@ namespace TOEFL_IBT.Web
         /// <summary>
         /// There are no comments for CACHTHAOTACWRITINGs in the schema.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("Toefl_iBTModel", "FK_CACHTHAOTACWRITING_LOAICAUHOIWRITING", "CACHTHAOTACWRITING")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("Toefl_iBTModel", "FK_CACHTHAOTACWRITING_LOAICAUHOIWRITING", "CACHTHAOTACWRITING")]
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityCollection<CACHTHAOTACWRITING> CACHTHAOTACWRITINGs
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<CACHTHAOTACWRITING> CACHTHAOTACWRITINGs
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<CACHTHAOTACWRITING>("Toefl_iBTModel.FK_CACHTHAOTACWRITING_LOAICAUHOIWRITING", "CACHTHAOTACWRITING");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<CACHTHAOTACWRITING>("Toefl_iBTModel.FK_CACHTHAOTACWRITING_LOAICAUHOIWRITING", "CACHTHAOTACWRITING");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<CACHTHAOTACWRITING>("Toefl_iBTModel.FK_CACHTHAOTACWRITING_LOAICAUHOIWRITING", "CACHTHAOTACWRITING", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<CACHTHAOTACWRITING>("Toefl_iBTModel.FK_CACHTHAOTACWRITING_LOAICAUHOIWRITING", "CACHTHAOTACWRITING", value);
                 }
             }
         }
@@ -884,21 +884,21 @@ namespace TOEFL_IBT.Web
         /// <summary>
         /// There are no comments for WRITINGs in the schema.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("Toefl_iBTModel", "FK_WRITING_LOAICAUHOIWRITING", "WRITING")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("Toefl_iBTModel", "FK_WRITING_LOAICAUHOIWRITING", "WRITING")]
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityCollection<WRITING> WRITINGs
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<WRITING> WRITINGs
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<WRITING>("Toefl_iBTModel.FK_WRITING_LOAICAUHOIWRITING", "WRITING");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<WRITING>("Toefl_iBTModel.FK_WRITING_LOAICAUHOIWRITING", "WRITING");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<WRITING>("Toefl_iBTModel.FK_WRITING_LOAICAUHOIWRITING", "WRITING", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<WRITING>("Toefl_iBTModel.FK_WRITING_LOAICAUHOIWRITING", "WRITING", value);
                 }
             }
         }
@@ -907,10 +907,10 @@ namespace TOEFL_IBT.Web
     /// <summary>
     /// No Metadata Documentation available.
     /// </summary>
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="Toefl_iBTModel", Name="LOAIDETHI")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="Toefl_iBTModel", Name="LOAIDETHI")]
     [global::System.Serializable()]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
-    public class LOAIDETHI : global::System.Data.Objects.DataClasses.EntityObject
+    public class LOAIDETHI : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         #region Factory Method
     
@@ -933,7 +933,7 @@ namespace TOEFL_IBT.Web
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int32 MaLoaiDeThi
         {
@@ -946,7 +946,7 @@ namespace TOEFL_IBT.Web
                 if (_MaLoaiDeThi != value)
                 {
                     ReportPropertyChanging("MaLoaiDeThi");
-                    _MaLoaiDeThi = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _MaLoaiDeThi = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("MaLoaiDeThi");
                 }
             }
@@ -956,7 +956,7 @@ namespace TOEFL_IBT.Web
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String TenLoaiDeThi
         {
@@ -967,7 +967,7 @@ namespace TOEFL_IBT.Web
             set
             {
                 ReportPropertyChanging("TenLoaiDeThi");
-                _TenLoaiDeThi = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                _TenLoaiDeThi = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 ReportPropertyChanged("TenLoaiDeThi");
             }
         }
@@ -978,21 +978,21 @@ namespace TOEFL_IBT.Web
         /// <summary>
         /// There are no comments for DETHIs in the schema.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("Toefl_iBTModel", "FK_DETHI_LOAIDETHI", "DETHI")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("Toefl_iBTModel", "FK_DETHI_LOAIDETHI", "DETHI")]
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityCollection<DETHI> DETHIs
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<DETHI> DETHIs
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<DETHI>("Toefl_iBTModel.FK_DETHI_LOAIDETHI", "DETHI");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<DETHI>("Toefl_iBTModel.FK_DETHI_LOAIDETHI", "DETHI");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<DETHI>("Toefl_iBTModel.FK_DETHI_LOAIDETHI", "DETHI", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<DETHI>("Toefl_iBTModel.FK_DETHI_LOAIDETHI", "DETHI", value);
                 }
             }
         }

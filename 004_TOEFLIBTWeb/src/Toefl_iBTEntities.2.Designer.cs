@@ -1,10 +1,10 @@
-[assembly: global::System.Data.Objects.DataClasses.EdmSchemaAttribute()]
+[assembly: global::System.Data.Entity.Core.Objects.DataClasses.EdmSchemaAttribute()]
 namespace TOEFL_IBT.Web
 {
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="Toefl_iBTModel", Name="CACHTHAOTACSPEAKING")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="Toefl_iBTModel", Name="CACHTHAOTACSPEAKING")]
     [global::System.Serializable()]
-    public partial class CACHTHAOTACSPEAKING : global::System.Data.Objects.DataClasses.EntityObject
+    public partial class CACHTHAOTACSPEAKING : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         public static CACHTHAOTACSPEAKING CreateCACHTHAOTACSPEAKING(int maThaoTac, int maLoaiCauHoiSpeaking)
         {
@@ -16,7 +16,7 @@ namespace TOEFL_IBT.Web
 
         private int _MaThaoTac;
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         public int MaThaoTac
         {
             get
@@ -28,7 +28,7 @@ namespace TOEFL_IBT.Web
                 if (_MaThaoTac != value)
                 {
                     ReportPropertyChanging("MaThaoTac");
-                    _MaThaoTac = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _MaThaoTac = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("MaThaoTac");
                 }
             }
@@ -36,7 +36,7 @@ namespace TOEFL_IBT.Web
 
         private int _MaLoaiCauHoiSpeaking;
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         public int MaLoaiCauHoiSpeaking
         {
             get
@@ -46,14 +46,14 @@ namespace TOEFL_IBT.Web
             set
             {
                 ReportPropertyChanging("MaLoaiCauHoiSpeaking");
-                _MaLoaiCauHoiSpeaking = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _MaLoaiCauHoiSpeaking = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("MaLoaiCauHoiSpeaking");
             }
         }
 
         private string _NoiDungThaoTac;
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public string NoiDungThaoTac
         {
             get
@@ -63,14 +63,14 @@ namespace TOEFL_IBT.Web
             set
             {
                 ReportPropertyChanging("NoiDungThaoTac");
-                _NoiDungThaoTac = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _NoiDungThaoTac = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("NoiDungThaoTac");
             }
         }
 
         private string _NoiDungDocThaoTac;
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public string NoiDungDocThaoTac
         {
             get
@@ -80,7 +80,7 @@ namespace TOEFL_IBT.Web
             set
             {
                 ReportPropertyChanging("NoiDungDocThaoTac");
-                _NoiDungDocThaoTac = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _NoiDungDocThaoTac = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("NoiDungDocThaoTac");
             }
         }
@@ -88,31 +88,31 @@ namespace TOEFL_IBT.Web
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("Toefl_iBTModel", "FK_CACHTHAOTACSPEAKING_LOAICAUHOISPEAKING", "LOAICAUHOISPEAKING")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("Toefl_iBTModel", "FK_CACHTHAOTACSPEAKING_LOAICAUHOISPEAKING", "LOAICAUHOISPEAKING")]
         public LOAICAUHOISPEAKING LOAICAUHOISPEAKING
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<LOAICAUHOISPEAKING>("Toefl_iBTModel.FK_CACHTHAOTACSPEAKING_LOAICAUHOISPEAKING", "LOAICAUHOISPEAKING").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<LOAICAUHOISPEAKING>("Toefl_iBTModel.FK_CACHTHAOTACSPEAKING_LOAICAUHOISPEAKING", "LOAICAUHOISPEAKING").Value;
             }
             set
             {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<LOAICAUHOISPEAKING>("Toefl_iBTModel.FK_CACHTHAOTACSPEAKING_LOAICAUHOISPEAKING", "LOAICAUHOISPEAKING").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<LOAICAUHOISPEAKING>("Toefl_iBTModel.FK_CACHTHAOTACSPEAKING_LOAICAUHOISPEAKING", "LOAICAUHOISPEAKING").Value = value;
             }
         }
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.ComponentModel.Browsable(false)]
-        public global::System.Data.Objects.DataClasses.EntityReference<LOAICAUHOISPEAKING> LOAICAUHOISPEAKINGReference
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<LOAICAUHOISPEAKING> LOAICAUHOISPEAKINGReference
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<LOAICAUHOISPEAKING>("Toefl_iBTModel.FK_CACHTHAOTACSPEAKING_LOAICAUHOISPEAKING", "LOAICAUHOISPEAKING");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<LOAICAUHOISPEAKING>("Toefl_iBTModel.FK_CACHTHAOTACSPEAKING_LOAICAUHOISPEAKING", "LOAICAUHOISPEAKING");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<LOAICAUHOISPEAKING>("Toefl_iBTModel.FK_CACHTHAOTACSPEAKING_LOAICAUHOISPEAKING", "LOAICAUHOISPEAKING", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<LOAICAUHOISPEAKING>("Toefl_iBTModel.FK_CACHTHAOTACSPEAKING_LOAICAUHOISPEAKING", "LOAICAUHOISPEAKING", value);
                 }
             }
         }
@@ -122,9 +122,9 @@ namespace TOEFL_IBT.Web
     /// No Metadata Documentation available.
     /// </summary>
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="Toefl_iBTModel", Name="CACHTHAOTACWRITING")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="Toefl_iBTModel", Name="CACHTHAOTACWRITING")]
     [global::System.Serializable()]
-    public partial class CACHTHAOTACWRITING : global::System.Data.Objects.DataClasses.EntityObject
+    public partial class CACHTHAOTACWRITING : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         public static CACHTHAOTACWRITING CreateCACHTHAOTACWRITING(int maCachThaoTacWriting, int maLoaiCauHoiWriting)
         {
@@ -139,7 +139,7 @@ namespace TOEFL_IBT.Web
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         public int MaCachThaoTacWriting
         {
             get
@@ -151,7 +151,7 @@ namespace TOEFL_IBT.Web
                 if (_MaCachThaoTacWriting != value)
                 {
                     ReportPropertyChanging("MaCachThaoTacWriting");
-                    _MaCachThaoTacWriting = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _MaCachThaoTacWriting = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("MaCachThaoTacWriting");
                 }
             }
@@ -162,7 +162,7 @@ namespace TOEFL_IBT.Web
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         public int MaLoaiCauHoiWriting
         {
             get
@@ -172,7 +172,7 @@ namespace TOEFL_IBT.Web
             set
             {
                 ReportPropertyChanging("MaLoaiCauHoiWriting");
-                _MaLoaiCauHoiWriting = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _MaLoaiCauHoiWriting = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("MaLoaiCauHoiWriting");
             }
         }
@@ -182,7 +182,7 @@ namespace TOEFL_IBT.Web
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public string NoiDungThaoTac
         {
             get
@@ -192,7 +192,7 @@ namespace TOEFL_IBT.Web
             set
             {
                 ReportPropertyChanging("NoiDungThaoTac");
-                _NoiDungThaoTac = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _NoiDungThaoTac = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("NoiDungThaoTac");
             }
         }
@@ -203,16 +203,16 @@ namespace TOEFL_IBT.Web
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("Toefl_iBTModel", "FK_CACHTHAOTACWRITING_LOAICAUHOIWRITING", "LOAICAUHOIWRITING")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("Toefl_iBTModel", "FK_CACHTHAOTACWRITING_LOAICAUHOIWRITING", "LOAICAUHOIWRITING")]
         public LOAICAUHOIWRITING LOAICAUHOIWRITING
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<LOAICAUHOIWRITING>("Toefl_iBTModel.FK_CACHTHAOTACWRITING_LOAICAUHOIWRITING", "LOAICAUHOIWRITING").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<LOAICAUHOIWRITING>("Toefl_iBTModel.FK_CACHTHAOTACWRITING_LOAICAUHOIWRITING", "LOAICAUHOIWRITING").Value;
             }
             set
             {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<LOAICAUHOIWRITING>("Toefl_iBTModel.FK_CACHTHAOTACWRITING_LOAICAUHOIWRITING", "LOAICAUHOIWRITING").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<LOAICAUHOIWRITING>("Toefl_iBTModel.FK_CACHTHAOTACWRITING_LOAICAUHOIWRITING", "LOAICAUHOIWRITING").Value = value;
             }
         }
         /// <summary>
@@ -220,26 +220,26 @@ namespace TOEFL_IBT.Web
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.ComponentModel.Browsable(false)]
-        public global::System.Data.Objects.DataClasses.EntityReference<LOAICAUHOIWRITING> LOAICAUHOIWRITINGReference
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<LOAICAUHOIWRITING> LOAICAUHOIWRITINGReference
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<LOAICAUHOIWRITING>("Toefl_iBTModel.FK_CACHTHAOTACWRITING_LOAICAUHOIWRITING", "LOAICAUHOIWRITING");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<LOAICAUHOIWRITING>("Toefl_iBTModel.FK_CACHTHAOTACWRITING_LOAICAUHOIWRITING", "LOAICAUHOIWRITING");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<LOAICAUHOIWRITING>("Toefl_iBTModel.FK_CACHTHAOTACWRITING_LOAICAUHOIWRITING", "LOAICAUHOIWRITING", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<LOAICAUHOIWRITING>("Toefl_iBTModel.FK_CACHTHAOTACWRITING_LOAICAUHOIWRITING", "LOAICAUHOIWRITING", value);
                 }
             }
         }
     }
 
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="Toefl_iBTModel", Name="CAPDO")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="Toefl_iBTModel", Name="CAPDO")]
     [global::System.Serializable()]
-    public partial class CAPDO : global::System.Data.Objects.DataClasses.EntityObject
+    public partial class CAPDO : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         public static CAPDO CreateCAPDO(int maCapDo, string tenCapDo)
         {
@@ -251,7 +251,7 @@ namespace TOEFL_IBT.Web
 
         private int _MaCapDo;
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         public int MaCapDo
         {
             get
@@ -263,7 +263,7 @@ namespace TOEFL_IBT.Web
                 if (_MaCapDo != value)
                 {
                     ReportPropertyChanging("MaCapDo");
-                    _MaCapDo = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _MaCapDo = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("MaCapDo");
                 }
             }
@@ -271,7 +271,7 @@ namespace TOEFL_IBT.Web
 
         private string _TenCapDo;
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         public string TenCapDo
         {
             get
@@ -281,7 +281,7 @@ namespace TOEFL_IBT.Web
             set
             {
                 ReportPropertyChanging("TenCapDo");
-                _TenCapDo = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                _TenCapDo = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 ReportPropertyChanged("TenCapDo");
             }
         }
@@ -292,18 +292,18 @@ namespace TOEFL_IBT.Web
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("Toefl_iBTModel", "FK_DOANVAN_MUCDOKHODEDOANVAN", "DOANVAN")]
-        public global::System.Data.Objects.DataClasses.EntityCollection<DOANVAN> DOANVANs
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("Toefl_iBTModel", "FK_DOANVAN_MUCDOKHODEDOANVAN", "DOANVAN")]
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<DOANVAN> DOANVANs
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<DOANVAN>("Toefl_iBTModel.FK_DOANVAN_MUCDOKHODEDOANVAN", "DOANVAN");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<DOANVAN>("Toefl_iBTModel.FK_DOANVAN_MUCDOKHODEDOANVAN", "DOANVAN");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<DOANVAN>("Toefl_iBTModel.FK_DOANVAN_MUCDOKHODEDOANVAN", "DOANVAN", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<DOANVAN>("Toefl_iBTModel.FK_DOANVAN_MUCDOKHODEDOANVAN", "DOANVAN", value);
                 }
             }
         }

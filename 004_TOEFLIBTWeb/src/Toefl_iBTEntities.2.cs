@@ -3,8 +3,8 @@
 namespace TOEFL_IBT.Web
 {
     using System;
-    using System.Data.Objects;
-    using System.Data.EntityClient;
+    using System.Data.Entity.Core.Objects;
+    using System.Data.Entity.Core.EntityClient;
     
     /// <summary>
     /// There are no comments for Toefl_iBTEntities in the schema.

@@ -1,6 +1,6 @@
 using System;
-using System.Data.Objects;
-using System.Data.EntityClient;
+using System.Data.Entity.Core.Objects;
+using System.Data.Entity.Core.EntityClient;
 namespace TOEFL_IBT.Web
 {
     public partial class Toefl_iBTEntities : ObjectContext

@@ -6,10 +6,10 @@ namespace TOEFL_IBT.Web
     /// <summary>
     /// No Metadata Documentation available.
     /// </summary>
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="Toefl_iBTModel", Name="READING")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="Toefl_iBTModel", Name="READING")]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
     [global::System.Serializable()]
-    public partial class READING : global::System.Data.Objects.DataClasses.EntityObject
+    public partial class READING : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         #region Factory Method
     
@@ -36,7 +36,7 @@ namespace TOEFL_IBT.Web
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         public global::System.Int32 MaCauHoi
         {
             get
@@ -49,7 +49,7 @@ namespace TOEFL_IBT.Web
                 {
                     OnMaCauHoiChanging(value);
                     ReportPropertyChanging("MaCauHoi");
-                    _MaCauHoi = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _MaCauHoi = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("MaCauHoi");
                     OnMaCauHoiChanged();
                 }
@@ -62,7 +62,7 @@ namespace TOEFL_IBT.Web
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int32 MaDoanVan
         {
@@ -74,7 +74,7 @@ namespace TOEFL_IBT.Web
             {
                 OnMaDoanVanChanging(value);
                 ReportPropertyChanging("MaDoanVan");
-                _MaDoanVan = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _MaDoanVan = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("MaDoanVan");
                 OnMaDoanVanChanged();
             }
@@ -86,7 +86,7 @@ namespace TOEFL_IBT.Web
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int32 MaLoaiCauHoiReading
         {
@@ -98,7 +98,7 @@ namespace TOEFL_IBT.Web
             {
                 OnMaLoaiCauHoiReadingChanging(value);
                 ReportPropertyChanging("MaLoaiCauHoiReading");
-                _MaLoaiCauHoiReading = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _MaLoaiCauHoiReading = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("MaLoaiCauHoiReading");
                 OnMaLoaiCauHoiReadingChanged();
             }
@@ -110,7 +110,7 @@ namespace TOEFL_IBT.Web
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String NoiDungVanBanCauHoi
         {
@@ -122,7 +122,7 @@ namespace TOEFL_IBT.Web
             {
                 OnNoiDungVanBanCauHoiChanging(value);
                 ReportPropertyChanging("NoiDungVanBanCauHoi");
-                _NoiDungVanBanCauHoi = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                _NoiDungVanBanCauHoi = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 ReportPropertyChanged("NoiDungVanBanCauHoi");
                 OnNoiDungVanBanCauHoiChanged();
             }
@@ -134,7 +134,7 @@ namespace TOEFL_IBT.Web
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String NoiDungDocCauHoi
         {
@@ -146,7 +146,7 @@ namespace TOEFL_IBT.Web
             {
                 OnNoiDungDocCauHoiChanging(value);
                 ReportPropertyChanging("NoiDungDocCauHoi");
-                _NoiDungDocCauHoi = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _NoiDungDocCauHoi = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("NoiDungDocCauHoi");
                 OnNoiDungDocCauHoiChanged();
             }
@@ -158,7 +158,7 @@ namespace TOEFL_IBT.Web
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<global::System.Int32> ViTriCauGoiYBatDau
         {
@@ -170,7 +170,7 @@ namespace TOEFL_IBT.Web
             {
                 OnViTriCauGoiYBatDauChanging(value);
                 ReportPropertyChanging("ViTriCauGoiYBatDau");
-                _ViTriCauGoiYBatDau = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _ViTriCauGoiYBatDau = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("ViTriCauGoiYBatDau");
                 OnViTriCauGoiYBatDauChanged();
             }
@@ -182,7 +182,7 @@ namespace TOEFL_IBT.Web
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<global::System.Int32> ViTriCauGoiYKetThuc
         {
@@ -194,7 +194,7 @@ namespace TOEFL_IBT.Web
             {
                 OnViTriCauGoiYKetThucChanging(value);
                 ReportPropertyChanging("ViTriCauGoiYKetThuc");
-                _ViTriCauGoiYKetThuc = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _ViTriCauGoiYKetThuc = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("ViTriCauGoiYKetThuc");
                 OnViTriCauGoiYKetThucChanged();
             }
@@ -206,7 +206,7 @@ namespace TOEFL_IBT.Web
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<global::System.Int32> SoLuongDapAnDung
         {
@@ -218,7 +218,7 @@ namespace TOEFL_IBT.Web
             {
                 OnSoLuongDapAnDungChanging(value);
                 ReportPropertyChanging("SoLuongDapAnDung");
-                _SoLuongDapAnDung = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _SoLuongDapAnDung = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("SoLuongDapAnDung");
                 OnSoLuongDapAnDungChanged();
             }
@@ -230,7 +230,7 @@ namespace TOEFL_IBT.Web
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String GiaiThichDapAn
         {
@@ -242,7 +242,7 @@ namespace TOEFL_IBT.Web
             {
                 OnGiaiThichDapAnChanging(value);
                 ReportPropertyChanging("GiaiThichDapAn");
-                _GiaiThichDapAn = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _GiaiThichDapAn = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("GiaiThichDapAn");
                 OnGiaiThichDapAnChanged();
             }
@@ -254,7 +254,7 @@ namespace TOEFL_IBT.Web
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String TuGoiYTrongTam
         {
@@ -266,7 +266,7 @@ namespace TOEFL_IBT.Web
             {
                 OnTuGoiYTrongTamChanging(value);
                 ReportPropertyChanging("TuGoiYTrongTam");
-                _TuGoiYTrongTam = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _TuGoiYTrongTam = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("TuGoiYTrongTam");
                 OnTuGoiYTrongTamChanged();
             }
@@ -278,7 +278,7 @@ namespace TOEFL_IBT.Web
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<global::System.Int32> DoanGoiYBatDau
         {
@@ -290,7 +290,7 @@ namespace TOEFL_IBT.Web
             {
                 OnDoanGoiYBatDauChanging(value);
                 ReportPropertyChanging("DoanGoiYBatDau");
-                _DoanGoiYBatDau = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _DoanGoiYBatDau = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("DoanGoiYBatDau");
                 OnDoanGoiYBatDauChanged();
             }
@@ -302,7 +302,7 @@ namespace TOEFL_IBT.Web
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<global::System.Int32> DoanGoiYKetThuc
         {
@@ -314,7 +314,7 @@ namespace TOEFL_IBT.Web
             {
                 OnDoanGoiYKetThucChanging(value);
                 ReportPropertyChanging("DoanGoiYKetThuc");
-                _DoanGoiYKetThuc = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _DoanGoiYKetThuc = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("DoanGoiYKetThuc");
                 OnDoanGoiYKetThucChanged();
             }
@@ -331,21 +331,21 @@ namespace TOEFL_IBT.Web
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("Toefl_iBTModel", "FK_DAPANREADING_READING", "DAPANREADING")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("Toefl_iBTModel", "FK_DAPANREADING_READING", "DAPANREADING")]
         [global::System.Xml.Serialization.XmlIgnore]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.Xml.Serialization.SoapIgnore]
-        public global::System.Data.Objects.DataClasses.EntityCollection<DAPANREADING> DAPANREADINGs
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<DAPANREADING> DAPANREADINGs
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<DAPANREADING>("Toefl_iBTModel.FK_DAPANREADING_READING", "DAPANREADING");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<DAPANREADING>("Toefl_iBTModel.FK_DAPANREADING_READING", "DAPANREADING");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<DAPANREADING>("Toefl_iBTModel.FK_DAPANREADING_READING", "DAPANREADING", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<DAPANREADING>("Toefl_iBTModel.FK_DAPANREADING_READING", "DAPANREADING", value);
                 }
             }
         }
@@ -353,7 +353,7 @@ namespace TOEFL_IBT.Web
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("Toefl_iBTModel", "FK_READING_DOANVAN", "DOANVAN")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("Toefl_iBTModel", "FK_READING_DOANVAN", "DOANVAN")]
         [global::System.Xml.Serialization.XmlIgnore]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.Xml.Serialization.SoapIgnore]
@@ -361,11 +361,11 @@ namespace TOEFL_IBT.Web
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<DOANVAN>("Toefl_iBTModel.FK_READING_DOANVAN", "DOANVAN").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<DOANVAN>("Toefl_iBTModel.FK_READING_DOANVAN", "DOANVAN").Value;
             }
             set
             {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<DOANVAN>("Toefl_iBTModel.FK_READING_DOANVAN", "DOANVAN").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<DOANVAN>("Toefl_iBTModel.FK_READING_DOANVAN", "DOANVAN").Value = value;
             }
         }
         /// <summary>
@@ -373,17 +373,17 @@ namespace TOEFL_IBT.Web
         /// </summary>
         [global::System.ComponentModel.Browsable(false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityReference<DOANVAN> DOANVANReference
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<DOANVAN> DOANVANReference
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<DOANVAN>("Toefl_iBTModel.FK_READING_DOANVAN", "DOANVAN");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<DOANVAN>("Toefl_iBTModel.FK_READING_DOANVAN", "DOANVAN");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<DOANVAN>("Toefl_iBTModel.FK_READING_DOANVAN", "DOANVAN", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<DOANVAN>("Toefl_iBTModel.FK_READING_DOANVAN", "DOANVAN", value);
                 }
             }
         }
@@ -391,7 +391,7 @@ namespace TOEFL_IBT.Web
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("Toefl_iBTModel", "FK_READING_LOAICAUHOIREADING", "LOAICAUHOIREADING")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("Toefl_iBTModel", "FK_READING_LOAICAUHOIREADING", "LOAICAUHOIREADING")]
         [global::System.Xml.Serialization.XmlIgnore]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.Xml.Serialization.SoapIgnore]
@@ -399,11 +399,11 @@ namespace TOEFL_IBT.Web
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<LOAICAUHOIREADING>("Toefl_iBTModel.FK_READING_LOAICAUHOIREADING", "LOAICAUHOIREADING").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<LOAICAUHOIREADING>("Toefl_iBTModel.FK_READING_LOAICAUHOIREADING", "LOAICAUHOIREADING").Value;
             }
             set
             {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<LOAICAUHOIREADING>("Toefl_iBTModel.FK_READING_LOAICAUHOIREADING", "LOAICAUHOIREADING").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<LOAICAUHOIREADING>("Toefl_iBTModel.FK_READING_LOAICAUHOIREADING", "LOAICAUHOIREADING").Value = value;
             }
         }
         /// <summary>
@@ -411,17 +411,17 @@ namespace TOEFL_IBT.Web
         /// </summary>
         [global::System.ComponentModel.Browsable(false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityReference<LOAICAUHOIREADING> LOAICAUHOIREADINGReference
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<LOAICAUHOIREADING> LOAICAUHOIREADINGReference
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<LOAICAUHOIREADING>("Toefl_iBTModel.FK_READING_LOAICAUHOIREADING", "LOAICAUHOIREADING");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<LOAICAUHOIREADING>("Toefl_iBTModel.FK_READING_LOAICAUHOIREADING", "LOAICAUHOIREADING");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<LOAICAUHOIREADING>("Toefl_iBTModel.FK_READING_LOAICAUHOIREADING", "LOAICAUHOIREADING", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<LOAICAUHOIREADING>("Toefl_iBTModel.FK_READING_LOAICAUHOIREADING", "LOAICAUHOIREADING", value);
                 }
             }
         }
@@ -437,10 +437,10 @@ namespace TOEFL_IBT.Web
     /// <summary>
     /// No Metadata Documentation available.
     /// </summary>
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="Toefl_iBTModel", Name="SPEAKING")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="Toefl_iBTModel", Name="SPEAKING")]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
     [global::System.Serializable()]
-    public partial class SPEAKING : global::System.Data.Objects.DataClasses.EntityObject
+    public partial class SPEAKING : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         #region Factory Method
     
@@ -462,7 +462,7 @@ namespace TOEFL_IBT.Web
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int32 MaCauHoi
         {
@@ -476,7 +476,7 @@ namespace TOEFL_IBT.Web
                 {
                     OnMaCauHoiChanging(value);
                     ReportPropertyChanging("MaCauHoi");
-                    _MaCauHoi = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _MaCauHoi = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("MaCauHoi");
                     OnMaCauHoiChanged();
                 }
@@ -489,7 +489,7 @@ namespace TOEFL_IBT.Web
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int32 MaLoaiCauHoiSpeaking
         {
@@ -501,7 +501,7 @@ namespace TOEFL_IBT.Web
             {
                 OnMaLoaiCauHoiSpeakingChanging(value);
                 ReportPropertyChanging("MaLoaiCauHoiSpeaking");
-                _MaLoaiCauHoiSpeaking = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _MaLoaiCauHoiSpeaking = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("MaLoaiCauHoiSpeaking");
                 OnMaLoaiCauHoiSpeakingChanged();
             }
@@ -513,7 +513,7 @@ namespace TOEFL_IBT.Web
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<global::System.Int32> MaDoanVan
         {
@@ -525,7 +525,7 @@ namespace TOEFL_IBT.Web
             {
                 OnMaDoanVanChanging(value);
                 ReportPropertyChanging("MaDoanVan");
-                _MaDoanVan = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _MaDoanVan = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("MaDoanVan");
                 OnMaDoanVanChanged();
             }
@@ -537,7 +537,7 @@ namespace TOEFL_IBT.Web
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String NoiDungVanBanCauHoi
         {
@@ -549,7 +549,7 @@ namespace TOEFL_IBT.Web
             {
                 OnNoiDungVanBanCauHoiChanging(value);
                 ReportPropertyChanging("NoiDungVanBanCauHoi");
-                _NoiDungVanBanCauHoi = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _NoiDungVanBanCauHoi = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("NoiDungVanBanCauHoi");
                 OnNoiDungVanBanCauHoiChanged();
             }
@@ -561,7 +561,7 @@ namespace TOEFL_IBT.Web
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String NoiDungDocCauHoi
         {
@@ -573,7 +573,7 @@ namespace TOEFL_IBT.Web
             {
                 OnNoiDungDocCauHoiChanging(value);
                 ReportPropertyChanging("NoiDungDocCauHoi");
-                _NoiDungDocCauHoi = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _NoiDungDocCauHoi = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("NoiDungDocCauHoi");
                 OnNoiDungDocCauHoiChanged();
             }
@@ -585,7 +585,7 @@ namespace TOEFL_IBT.Web
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String SampleNotes
         {
@@ -597,7 +597,7 @@ namespace TOEFL_IBT.Web
             {
                 OnSampleNotesChanging(value);
                 ReportPropertyChanging("SampleNotes");
-                _SampleNotes = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _SampleNotes = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("SampleNotes");
                 OnSampleNotesChanged();
             }
@@ -609,7 +609,7 @@ namespace TOEFL_IBT.Web
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String SampleAnswer
         {
@@ -621,7 +621,7 @@ namespace TOEFL_IBT.Web
             {
                 OnSampleAnswerChanging(value);
                 ReportPropertyChanging("SampleAnswer");
-                _SampleAnswer = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _SampleAnswer = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("SampleAnswer");
                 OnSampleAnswerChanged();
             }
@@ -633,7 +633,7 @@ namespace TOEFL_IBT.Web
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String NoiDungDocSampleAnswer
         {
@@ -645,7 +645,7 @@ namespace TOEFL_IBT.Web
             {
                 OnNoiDungDocSampleAnswerChanging(value);
                 ReportPropertyChanging("NoiDungDocSampleAnswer");
-                _NoiDungDocSampleAnswer = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _NoiDungDocSampleAnswer = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("NoiDungDocSampleAnswer");
                 OnNoiDungDocSampleAnswerChanged();
             }
@@ -657,7 +657,7 @@ namespace TOEFL_IBT.Web
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String HinhAnh
         {
@@ -669,7 +669,7 @@ namespace TOEFL_IBT.Web
             {
                 OnHinhAnhChanging(value);
                 ReportPropertyChanging("HinhAnh");
-                _HinhAnh = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _HinhAnh = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("HinhAnh");
                 OnHinhAnhChanged();
             }
@@ -681,7 +681,7 @@ namespace TOEFL_IBT.Web
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String SampleNotesListening
         {
@@ -693,7 +693,7 @@ namespace TOEFL_IBT.Web
             {
                 OnSampleNotesListeningChanging(value);
                 ReportPropertyChanging("SampleNotesListening");
-                _SampleNotesListening = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _SampleNotesListening = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("SampleNotesListening");
                 OnSampleNotesListeningChanged();
             }
@@ -710,21 +710,21 @@ namespace TOEFL_IBT.Web
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("Toefl_iBTModel", "FK_DAPANSPEAKING_SPEAKING", "DAPANSPEAKING")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("Toefl_iBTModel", "FK_DAPANSPEAKING_SPEAKING", "DAPANSPEAKING")]
         [global::System.Xml.Serialization.XmlIgnore]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.Xml.Serialization.SoapIgnore]
-        public global::System.Data.Objects.DataClasses.EntityCollection<DAPANSPEAKING> DAPANSPEAKINGs
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<DAPANSPEAKING> DAPANSPEAKINGs
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<DAPANSPEAKING>("Toefl_iBTModel.FK_DAPANSPEAKING_SPEAKING", "DAPANSPEAKING");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<DAPANSPEAKING>("Toefl_iBTModel.FK_DAPANSPEAKING_SPEAKING", "DAPANSPEAKING");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<DAPANSPEAKING>("Toefl_iBTModel.FK_DAPANSPEAKING_SPEAKING", "DAPANSPEAKING", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<DAPANSPEAKING>("Toefl_iBTModel.FK_DAPANSPEAKING_SPEAKING", "DAPANSPEAKING", value);
                 }
             }
         }
@@ -732,7 +732,7 @@ namespace TOEFL_IBT.Web
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("Toefl_iBTModel", "FK_SPEAKING_DOANVAN", "DOANVAN")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("Toefl_iBTModel", "FK_SPEAKING_DOANVAN", "DOANVAN")]
         [global::System.Xml.Serialization.XmlIgnore]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.Xml.Serialization.SoapIgnore]
@@ -740,11 +740,11 @@ namespace TOEFL_IBT.Web
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<DOANVAN>("Toefl_iBTModel.FK_SPEAKING_DOANVAN", "DOANVAN").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<DOANVAN>("Toefl_iBTModel.FK_SPEAKING_DOANVAN", "DOANVAN").Value;
             }
             set
             {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<DOANVAN>("Toefl_iBTModel.FK_SPEAKING_DOANVAN", "DOANVAN").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<DOANVAN>("Toefl_iBTModel.FK_SPEAKING_DOANVAN", "DOANVAN").Value = value;
             }
         }
         /// <summary>
@@ -752,17 +752,17 @@ namespace TOEFL_IBT.Web
         /// </summary>
         [global::System.ComponentModel.Browsable(false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityReference<DOANVAN> DOANVANReference
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<DOANVAN> DOANVANReference
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<DOANVAN>("Toefl_iBTModel.FK_SPEAKING_DOANVAN", "DOANVAN");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<DOANVAN>("Toefl_iBTModel.FK_SPEAKING_DOANVAN", "DOANVAN");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<DOANVAN>("Toefl_iBTModel.FK_SPEAKING_DOANVAN", "DOANVAN", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<DOANVAN>("Toefl_iBTModel.FK_SPEAKING_DOANVAN", "DOANVAN", value);
                 }
             }
         }
@@ -770,7 +770,7 @@ namespace TOEFL_IBT.Web
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("Toefl_iBTModel", "FK_SPEAKING_LOAICAUHOISPEAKING", "LOAICAUHOISPEAKING")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("Toefl_iBTModel", "FK_SPEAKING_LOAICAUHOISPEAKING", "LOAICAUHOISPEAKING")]
         [global::System.Xml.Serialization.XmlIgnore]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.Xml.Serialization.SoapIgnore]
@@ -778,11 +778,11 @@ namespace TOEFL_IBT.Web
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<LOAICAUHOISPEAKING>("Toefl_iBTModel.FK_SPEAKING_LOAICAUHOISPEAKING", "LOAICAUHOISPEAKING").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<LOAICAUHOISPEAKING>("Toefl_iBTModel.FK_SPEAKING_LOAICAUHOISPEAKING", "LOAICAUHOISPEAKING").Value;
             }
             set
             {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<LOAICAUHOISPEAKING>("Toefl_iBTModel.FK_SPEAKING_LOAICAUHOISPEAKING", "LOAICAUHOISPEAKING").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<LOAICAUHOISPEAKING>("Toefl_iBTModel.FK_SPEAKING_LOAICAUHOISPEAKING", "LOAICAUHOISPEAKING").Value = value;
             }
         }
         /// <summary>
@@ -790,17 +790,17 @@ namespace TOEFL_IBT.Web
         /// </summary>
         [global::System.ComponentModel.Browsable(false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityReference<LOAICAUHOISPEAKING> LOAICAUHOISPEAKINGReference
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<LOAICAUHOISPEAKING> LOAICAUHOISPEAKINGReference
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<LOAICAUHOISPEAKING>("Toefl_iBTModel.FK_SPEAKING_LOAICAUHOISPEAKING", "LOAICAUHOISPEAKING");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<LOAICAUHOISPEAKING>("Toefl_iBTModel.FK_SPEAKING_LOAICAUHOISPEAKING", "LOAICAUHOISPEAKING");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<LOAICAUHOISPEAKING>("Toefl_iBTModel.FK_SPEAKING_LOAICAUHOISPEAKING", "LOAICAUHOISPEAKING", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<LOAICAUHOISPEAKING>("Toefl_iBTModel.FK_SPEAKING_LOAICAUHOISPEAKING", "LOAICAUHOISPEAKING", value);
                 }
             }
         }
@@ -816,10 +816,10 @@ namespace TOEFL_IBT.Web
     /// <summary>
     /// No Metadata Documentation available.
     /// </summary>
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="Toefl_iBTModel", Name="sysdiagram")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="Toefl_iBTModel", Name="sysdiagram")]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
     [global::System.Serializable()]
-    public partial class sysdiagram : global::System.Data.Objects.DataClasses.EntityObject
+    public partial class sysdiagram : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         #region Factory Method
     
@@ -843,7 +843,7 @@ namespace TOEFL_IBT.Web
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String name
         {
@@ -855,7 +855,7 @@ namespace TOEFL_IBT.Web
             {
                 OnnameChanging(value);
                 ReportPropertyChanging("name");
-                _name = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                _name = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 ReportPropertyChanged("name");
                 OnnameChanged();
             }
@@ -867,7 +867,7 @@ namespace TOEFL_IBT.Web
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int32 principal_id
         {
@@ -879,7 +879,7 @@ namespace TOEFL_IBT.Web
             {
                 Onprincipal_idChanging(value);
                 ReportPropertyChanging("principal_id");
-                _principal_id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _principal_id = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("principal_id");
                 Onprincipal_idChanged();
             }
@@ -892,7 +892,7 @@ namespace TOEFL_IBT.Web
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         public global::System.Int32 diagram_id
         {
             get
@@ -905,7 +905,7 @@ namespace TOEFL_IBT.Web
                 {
                     Ondiagram_idChanging(value);
                     ReportPropertyChanging("diagram_id");
-                    _diagram_id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _diagram_id = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("diagram_id");
                     Ondiagram_idChanged();
                 }
@@ -918,7 +918,7 @@ namespace TOEFL_IBT.Web
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<global::System.Int32> version
         {
@@ -930,7 +930,7 @@ namespace TOEFL_IBT.Web
             {
                 OnversionChanging(value);
                 ReportPropertyChanging("version");
-                _version = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _version = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("version");
                 OnversionChanged();
             }
@@ -942,19 +942,19 @@ namespace TOEFL_IBT.Web
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Byte[] definition
         {
             get
             {
-                return global::System.Data.Objects.DataClasses.StructuralObject.GetValidValue(_definition);
+                return global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.GetValidValue(_definition);
             }
             set
             {
                 OndefinitionChanging(value);
                 ReportPropertyChanging("definition");
-                _definition = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _definition = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("definition");
                 OndefinitionChanged();
             }
@@ -974,10 +974,10 @@ namespace TOEFL_IBT.Web
     /// <summary>
     /// No Metadata Documentation available.
     /// </summary>
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="Toefl_iBTModel", Name="TAIKHOAN")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="Toefl_iBTModel", Name="TAIKHOAN")]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
     [global::System.Serializable()]
-    public partial class TAIKHOAN : global::System.Data.Objects.DataClasses.EntityObject
+    public partial class TAIKHOAN : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         #region Factory Method
     
@@ -999,7 +999,7 @@ namespace TOEFL_IBT.Web
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int32 MaTaiKhoan
         {
@@ -1013,7 +1013,7 @@ namespace TOEFL_IBT.Web
                 {
                     OnMaTaiKhoanChanging(value);
                     ReportPropertyChanging("MaTaiKhoan");
-                    _MaTaiKhoan = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _MaTaiKhoan = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("MaTaiKhoan");
                     OnMaTaiKhoanChanged();
                 }
@@ -1026,7 +1026,7 @@ namespace TOEFL_IBT.Web
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String MatKhau
         {
@@ -1038,7 +1038,7 @@ namespace TOEFL_IBT.Web
             {
                 OnMatKhauChanging(value);
                 ReportPropertyChanging("MatKhau");
-                _MatKhau = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                _MatKhau = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 ReportPropertyChanged("MatKhau");
                 OnMatKhauChanged();
             }
@@ -1050,7 +1050,7 @@ namespace TOEFL_IBT.Web
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String TenTaiKhoan
         {
@@ -1062,7 +1062,7 @@ namespace TOEFL_IBT.Web
             {
                 OnTenTaiKhoanChanging(value);
                 ReportPropertyChanging("TenTaiKhoan");
-                _TenTaiKhoan = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _TenTaiKhoan = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("TenTaiKhoan");
                 OnTenTaiKhoanChanged();
             }
@@ -1074,7 +1074,7 @@ namespace TOEFL_IBT.Web
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<global::System.Int32> KichHoat
         {
@@ -1086,7 +1086,7 @@ namespace TOEFL_IBT.Web
             {
                 OnKichHoatChanging(value);
                 ReportPropertyChanging("KichHoat");
-                _KichHoat = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _KichHoat = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("KichHoat");
                 OnKichHoatChanged();
             }
@@ -1103,21 +1103,21 @@ namespace TOEFL_IBT.Web
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("Toefl_iBTModel", "FK_HOCVIEN_TAIKHOAN", "HOCVIEN")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("Toefl_iBTModel", "FK_HOCVIEN_TAIKHOAN", "HOCVIEN")]
         [global::System.Xml.Serialization.XmlIgnore]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.Xml.Serialization.SoapIgnore]
-        public global::System.Data.Objects.DataClasses.EntityCollection<HOCVIEN> HOCVIENs
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<HOCVIEN> HOCVIENs
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<HOCVIEN>("Toefl_iBTModel.FK_HOCVIEN_TAIKHOAN", "HOCVIEN");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<HOCVIEN>("Toefl_iBTModel.FK_HOCVIEN_TAIKHOAN", "HOCVIEN");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<HOCVIEN>("Toefl_iBTModel.FK_HOCVIEN_TAIKHOAN", "HOCVIEN", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<HOCVIEN>("Toefl_iBTModel.FK_HOCVIEN_TAIKHOAN", "HOCVIEN", value);
                 }
             }
         }
@@ -1125,21 +1125,21 @@ namespace TOEFL_IBT.Web
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("Toefl_iBTModel", "FK_NHANVIEN_TAIKHOAN", "NHANVIEN")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("Toefl_iBTModel", "FK_NHANVIEN_TAIKHOAN", "NHANVIEN")]
         [global::System.Xml.Serialization.XmlIgnore]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.Xml.Serialization.SoapIgnore]
-        public global::System.Data.Objects.DataClasses.EntityCollection<NHANVIEN> NHANVIENs
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<NHANVIEN> NHANVIENs
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<NHANVIEN>("Toefl_iBTModel.FK_NHANVIEN_TAIKHOAN", "NHANVIEN");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<NHANVIEN>("Toefl_iBTModel.FK_NHANVIEN_TAIKHOAN", "NHANVIEN");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<NHANVIEN>("Toefl_iBTModel.FK_NHANVIEN_TAIKHOAN", "NHANVIEN", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<NHANVIEN>("Toefl_iBTModel.FK_NHANVIEN_TAIKHOAN", "NHANVIEN", value);
                 }
             }
         }

@@ -1,10 +1,10 @@
 namespace TOEFL_IBT.Web
 {
     using System;
-    using System.Data.EntityClient;
-    using System.Data.Objects;
-    using System.Data.Objects.DataClasses;
-    using System.Data.Objects.SqlClient;
+    using System.Data.Entity.Core.EntityClient;
+    using System.Data.Entity.Core.Objects;
+    using System.Data.Entity.Core.Objects.DataClasses;
+    using System.Data.Entity.SqlServer;
     
     public partial class Toefl_iBTEntities : ObjectContext
     {

@@ -2,7 +2,7 @@
 
 using System;
 using System.ComponentModel;
-using System.Data.Objects.DataClasses;
+using System.Data.Entity.Core.Objects.DataClasses;
 using System.Runtime.Serialization;
 using System.Xml.Serialization;
 
@@ -254,7 +254,7 @@ namespace TOEFL_IBT.Web
         /// </summary>
         [Browsable(false)]
         [DataMemberAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityReference<DETHI> DETHIReference
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<DETHI> DETHIReference
         {
             get
             {
@@ -292,7 +292,7 @@ namespace TOEFL_IBT.Web
         /// </summary>
         [Browsable(false)]
         [DataMemberAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityReference<HOCVIEN> HOCVIENReference
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<HOCVIEN> HOCVIENReference
         {
             get
             {
@@ -550,7 +550,7 @@ namespace TOEFL_IBT.Web
         /// </summary>
         [Browsable(false)]
         [DataMemberAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityReference<LISTENING> LISTENINGReference
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<LISTENING> LISTENINGReference
         {
             get
             {
@@ -730,7 +730,7 @@ namespace TOEFL_IBT.Web
         /// </summary>
         [Browsable(false)]
         [DataMemberAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityReference<READING> READINGReference
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<READING> READINGReference
         {
             get
             {
@@ -870,7 +870,7 @@ namespace TOEFL_IBT.Web
         /// </summary>
         [Browsable(false)]
         [DataMemberAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityReference<SPEAKING> SPEAKINGReference
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<SPEAKING> SPEAKINGReference
         {
             get
             {
@@ -1033,7 +1033,7 @@ namespace TOEFL_IBT.Web
         /// </summary>
         [Browsable(false)]
         [DataMemberAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityReference<WRITING> WRITINGReference
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<WRITING> WRITINGReference
         {
             get
             {
