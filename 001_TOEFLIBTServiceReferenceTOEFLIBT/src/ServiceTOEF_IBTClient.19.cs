@@ -1,6 +1,4 @@
 namespace TOEFL_IBT.ServiceReferenceTOEFL_IBT {
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
     public partial class ServiceTOEF_IBTClient : System.ServiceModel.ClientBase<TOEFL_IBT.ServiceReferenceTOEFL_IBT.ServiceTOEF_IBT>, TOEFL_IBT.ServiceReferenceTOEFL_IBT.ServiceTOEF_IBT {
         private System.IAsyncResult OnBeginSelectSpeakingByID(object[] inValues, System.AsyncCallback callback, object asyncState) {
             int MaCauHoi = ((int)(inValues[0]));

@@ -2,8 +2,6 @@ namespace TOEFL_IBT.ServiceReferenceTOEFL_IBT {
     using System;
     
     
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
     public partial class ServiceTOEF_IBTClient : System.ServiceModel.ClientBase<ServiceTOEF_IBT>, ServiceTOEF_IBT {
         public void UpdateHocVienByMaTaiKhoanAsync(int MaTaiKhoan, string HoTen, string DienThoai, string DiaChi, string Email, string CMND, int MaLoaiHocVien, object userState) {
             if ((this.onBeginUpdateHocVienByMaTaiKhoanDelegate == null)) {

@@ -1,8 +1,6 @@
 namespace TOEFL_IBT.ServiceReferenceTOEFL_IBT {
     using System;
 
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     public partial class ServiceTOEF_IBTClient : System.ServiceModel.ClientBase<ServiceTOEF_IBT>, ServiceTOEF_IBT {
         public event System.EventHandler<SelectListeningByMaLoaiCauHoiListeningCompletedEventArgs> SelectListeningByMaLoaiCauHoiListeningCompleted;
 
