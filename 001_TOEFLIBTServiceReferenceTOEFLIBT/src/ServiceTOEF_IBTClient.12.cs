@@ -616,9 +616,9 @@ namespace TOEFL_IBT.ServiceReferenceTOEFL_IBT {
         /// flag and user state, when a handler is attached.
         /// </summary>
         private void OnSelectDapAnWritingByMaDeThiCompleted(object state) {
-            if ((this.SelectDapAnWritingByMaDeThiCompleted != null)) {
+            if ((this.selectDapAnWritingByMaDeThiCompletedHandler != null)) {
                 System.ServiceModel.ClientBase<ServiceTOEF_IBT>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<ServiceTOEF_IBT>.InvokeAsyncCompletedEventArgs)(state));
-                this.SelectDapAnWritingByMaDeThiCompleted(this, new SelectDapAnWritingByMaDeThiCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.selectDapAnWritingByMaDeThiCompletedHandler(this, new SelectDapAnWritingByMaDeThiCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         

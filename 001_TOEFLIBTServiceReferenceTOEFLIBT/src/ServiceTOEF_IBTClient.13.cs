@@ -37,9 +37,9 @@ namespace TOEFL_IBT.ServiceReferenceTOEFL_IBT {
         }
         
         private void OnSelectCapDoAllCompleted(object state) {
-            if ((this.SelectCapDoAllCompleted != null)) {
+            if ((this.selectCapDoAllCompletedHandler != null)) {
                 System.ServiceModel.ClientBase<ServiceTOEF_IBT>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<ServiceTOEF_IBT>.InvokeAsyncCompletedEventArgs)(state));
-                this.SelectCapDoAllCompleted(this, new SelectCapDoAllCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.selectCapDoAllCompletedHandler(this, new SelectCapDoAllCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -82,9 +82,9 @@ namespace TOEFL_IBT.ServiceReferenceTOEFL_IBT {
         }
         
         private void OnSelectCapDoByIDCompleted(object state) {
-            if ((this.SelectCapDoByIDCompleted != null)) {
+            if ((this.selectCapDoByIDCompletedHandler != null)) {
                 System.ServiceModel.ClientBase<ServiceTOEF_IBT>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<ServiceTOEF_IBT>.InvokeAsyncCompletedEventArgs)(state));
-                this.SelectCapDoByIDCompleted(this, new SelectCapDoByIDCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.selectCapDoByIDCompletedHandler(this, new SelectCapDoByIDCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -128,9 +128,9 @@ namespace TOEFL_IBT.ServiceReferenceTOEFL_IBT {
         }
         
         private void OnSelectCapDoByMaDoanVanCompleted(object state) {
-            if ((this.SelectCapDoByMaDoanVanCompleted != null)) {
+            if ((this.selectCapDoByMaDoanVanCompletedHandler != null)) {
                 System.ServiceModel.ClientBase<ServiceTOEF_IBT>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<ServiceTOEF_IBT>.InvokeAsyncCompletedEventArgs)(state));
-                this.SelectCapDoByMaDoanVanCompleted(this, new SelectCapDoByMaDoanVanCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.selectCapDoByMaDoanVanCompletedHandler(this, new SelectCapDoByMaDoanVanCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -173,9 +173,9 @@ namespace TOEFL_IBT.ServiceReferenceTOEFL_IBT {
         }
         
         private void OnSelectChuDeAllCompleted(object state) {
-            if ((this.SelectChuDeAllCompleted != null)) {
+            if ((this.selectChuDeAllCompletedHandler != null)) {
                 System.ServiceModel.ClientBase<ServiceTOEF_IBT>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<ServiceTOEF_IBT>.InvokeAsyncCompletedEventArgs)(state));
-                this.SelectChuDeAllCompleted(this, new SelectChuDeAllCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.selectChuDeAllCompletedHandler(this, new SelectChuDeAllCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -218,9 +218,9 @@ namespace TOEFL_IBT.ServiceReferenceTOEFL_IBT {
         }
         
         private void OnSelectChuDeByIDCompleted(object state) {
-            if ((this.SelectChuDeByIDCompleted != null)) {
+            if ((this.selectChuDeByIDCompletedHandler != null)) {
                 System.ServiceModel.ClientBase<ServiceTOEF_IBT>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<ServiceTOEF_IBT>.InvokeAsyncCompletedEventArgs)(state));
-                this.SelectChuDeByIDCompleted(this, new SelectChuDeByIDCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.selectChuDeByIDCompletedHandler(this, new SelectChuDeByIDCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -264,9 +264,9 @@ namespace TOEFL_IBT.ServiceReferenceTOEFL_IBT {
         }
         
         private void OnSelectChuDeByMaDoanVanCompleted(object state) {
-            if ((this.SelectChuDeByMaDoanVanCompleted != null)) {
+            if ((this.selectChuDeByMaDoanVanCompletedHandler != null)) {
                 System.ServiceModel.ClientBase<ServiceTOEF_IBT>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<ServiceTOEF_IBT>.InvokeAsyncCompletedEventArgs)(state));
-                this.SelectChuDeByMaDoanVanCompleted(this, new SelectChuDeByMaDoanVanCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.selectChuDeByMaDoanVanCompletedHandler(this, new SelectChuDeByMaDoanVanCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -310,9 +310,9 @@ namespace TOEFL_IBT.ServiceReferenceTOEFL_IBT {
         }
         
         private void OnSelectDapAnReadingByIDCompleted(object state) {
-            if ((this.SelectDapAnReadingByIDCompleted != null)) {
+            if ((this.selectDapAnReadingByIDCompletedHandler != null)) {
                 System.ServiceModel.ClientBase<ServiceTOEF_IBT>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<ServiceTOEF_IBT>.InvokeAsyncCompletedEventArgs)(state));
-                this.SelectDapAnReadingByIDCompleted(this, new SelectDapAnReadingByIDCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.selectDapAnReadingByIDCompletedHandler(this, new SelectDapAnReadingByIDCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -356,9 +356,9 @@ namespace TOEFL_IBT.ServiceReferenceTOEFL_IBT {
         }
         
         private void OnSelectDapAnReadingByMaCauHoiCompleted(object state) {
-            if ((this.SelectDapAnReadingByMaCauHoiCompleted != null)) {
+            if ((this.selectDapAnReadingByMaCauHoiCompletedHandler != null)) {
                 System.ServiceModel.ClientBase<ServiceTOEF_IBT>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<ServiceTOEF_IBT>.InvokeAsyncCompletedEventArgs)(state));
-                this.SelectDapAnReadingByMaCauHoiCompleted(this, new SelectDapAnReadingByMaCauHoiCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.selectDapAnReadingByMaCauHoiCompletedHandler(this, new SelectDapAnReadingByMaCauHoiCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -402,9 +402,9 @@ namespace TOEFL_IBT.ServiceReferenceTOEFL_IBT {
         }
         
         private void OnSelectDapAnReadingByMaCauHoiDapAnDungCompleted(object state) {
-            if ((this.SelectDapAnReadingByMaCauHoiDapAnDungCompleted != null)) {
+            if ((this.selectDapAnReadingByMaCauHoiDapAnDungCompletedHandler != null)) {
                 System.ServiceModel.ClientBase<ServiceTOEF_IBT>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<ServiceTOEF_IBT>.InvokeAsyncCompletedEventArgs)(state));
-                this.SelectDapAnReadingByMaCauHoiDapAnDungCompleted(this, new SelectDapAnReadingByMaCauHoiDapAnDungCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.selectDapAnReadingByMaCauHoiDapAnDungCompletedHandler(this, new SelectDapAnReadingByMaCauHoiDapAnDungCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         

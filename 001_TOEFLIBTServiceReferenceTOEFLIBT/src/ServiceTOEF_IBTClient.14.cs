@@ -98,14 +98,14 @@ namespace TOEFL_IBT.ServiceReferenceTOEFL_IBT {
         /// and nothing else happens.
         /// </summary>
         private void OnSelectDapAnReadingByMaLoaiDoanVanMaLoaiPhanThiCompleted(object state) {
-            if ((this.SelectDapAnReadingByMaLoaiDoanVanMaLoaiPhanThiCompleted != null)) {
+            if ((this.selectDapAnReadingByMaLoaiDoanVanMaLoaiPhanThiCompletedHandler != null)) {
                 // The state object is the InvokeAsyncCompletedEventArgs that InvokeAsync built
                 // around the array returned by the OnEnd handler, or around the error if the call
                 // failed.
                 System.ServiceModel.ClientBase<TOEFL_IBT.ServiceReferenceTOEFL_IBT.ServiceTOEF_IBT>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<TOEFL_IBT.ServiceReferenceTOEFL_IBT.ServiceTOEF_IBT>.InvokeAsyncCompletedEventArgs)(state));
                 // Repackaged into the operation-specific args type so handlers receive a typed
                 // event; the sender is this client instance.
-                this.SelectDapAnReadingByMaLoaiDoanVanMaLoaiPhanThiCompleted(this, new SelectDapAnReadingByMaLoaiDoanVanMaLoaiPhanThiCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.selectDapAnReadingByMaLoaiDoanVanMaLoaiPhanThiCompletedHandler(this, new SelectDapAnReadingByMaLoaiDoanVanMaLoaiPhanThiCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -180,9 +180,9 @@ namespace TOEFL_IBT.ServiceReferenceTOEFL_IBT {
         private void OnSelectDapAnReadingByMaLoaiPhanThiCompleted(object state) {
             // The null check avoids raising an event with no handlers. Subscribers added after the
             // reply has been posted do not receive it.
-            if ((this.SelectDapAnReadingByMaLoaiPhanThiCompleted != null)) {
+            if ((this.selectDapAnReadingByMaLoaiPhanThiCompletedHandler != null)) {
                 System.ServiceModel.ClientBase<TOEFL_IBT.ServiceReferenceTOEFL_IBT.ServiceTOEF_IBT>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<TOEFL_IBT.ServiceReferenceTOEFL_IBT.ServiceTOEF_IBT>.InvokeAsyncCompletedEventArgs)(state));
-                this.SelectDapAnReadingByMaLoaiPhanThiCompleted(this, new SelectDapAnReadingByMaLoaiPhanThiCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.selectDapAnReadingByMaLoaiPhanThiCompletedHandler(this, new SelectDapAnReadingByMaLoaiPhanThiCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -244,11 +244,11 @@ namespace TOEFL_IBT.ServiceReferenceTOEFL_IBT {
         }
         
         private void OnSelectDapAnSpeakingAllCompleted(object state) {
-            if ((this.SelectDapAnSpeakingAllCompleted != null)) {
+            if ((this.selectDapAnSpeakingAllCompletedHandler != null)) {
                 // Same cast as the other completion handlers; e.Results is the one-element array
                 // from OnEndSelectDapAnSpeakingAll, or empty of useful data when e.Error is set.
                 System.ServiceModel.ClientBase<TOEFL_IBT.ServiceReferenceTOEFL_IBT.ServiceTOEF_IBT>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<TOEFL_IBT.ServiceReferenceTOEFL_IBT.ServiceTOEF_IBT>.InvokeAsyncCompletedEventArgs)(state));
-                this.SelectDapAnSpeakingAllCompleted(this, new SelectDapAnSpeakingAllCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.selectDapAnSpeakingAllCompletedHandler(this, new SelectDapAnSpeakingAllCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -304,11 +304,11 @@ namespace TOEFL_IBT.ServiceReferenceTOEFL_IBT {
         }
         
         private void OnSelectDapAnSpeakingByIDCompleted(object state) {
-            if ((this.SelectDapAnSpeakingByIDCompleted != null)) {
+            if ((this.selectDapAnSpeakingByIDCompletedHandler != null)) {
                 System.ServiceModel.ClientBase<TOEFL_IBT.ServiceReferenceTOEFL_IBT.ServiceTOEF_IBT>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<TOEFL_IBT.ServiceReferenceTOEFL_IBT.ServiceTOEF_IBT>.InvokeAsyncCompletedEventArgs)(state));
                 // Raised with this client as sender; e.UserState is the value passed to
                 // SelectDapAnSpeakingByIDAsync, or null when the one-argument overload was used.
-                this.SelectDapAnSpeakingByIDCompleted(this, new SelectDapAnSpeakingByIDCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.selectDapAnSpeakingByIDCompletedHandler(this, new SelectDapAnSpeakingByIDCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -362,11 +362,11 @@ namespace TOEFL_IBT.ServiceReferenceTOEFL_IBT {
         }
         
         private void OnSelectDoanVanAllCompleted(object state) {
-            if ((this.SelectDoanVanAllCompleted != null)) {
+            if ((this.selectDoanVanAllCompletedHandler != null)) {
                 System.ServiceModel.ClientBase<TOEFL_IBT.ServiceReferenceTOEFL_IBT.ServiceTOEF_IBT>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<TOEFL_IBT.ServiceReferenceTOEFL_IBT.ServiceTOEF_IBT>.InvokeAsyncCompletedEventArgs)(state));
                 // Handlers of SelectDoanVanAllCompleted receive the passage collection and should
                 // check e.Error first, since a failed End call leaves no collection.
-                this.SelectDoanVanAllCompleted(this, new SelectDoanVanAllCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.selectDoanVanAllCompletedHandler(this, new SelectDoanVanAllCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -419,11 +419,11 @@ namespace TOEFL_IBT.ServiceReferenceTOEFL_IBT {
         }
         
         private void OnSelectDoanVanByCapDoCompleted(object state) {
-            if ((this.SelectDoanVanByCapDoCompleted != null)) {
+            if ((this.selectDoanVanByCapDoCompletedHandler != null)) {
                 System.ServiceModel.ClientBase<TOEFL_IBT.ServiceReferenceTOEFL_IBT.ServiceTOEF_IBT>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<TOEFL_IBT.ServiceReferenceTOEFL_IBT.ServiceTOEF_IBT>.InvokeAsyncCompletedEventArgs)(state));
                 // Typed args let handlers distinguish this event from the other DOANVAN events,
                 // even though the results share one element type.
-                this.SelectDoanVanByCapDoCompleted(this, new SelectDoanVanByCapDoCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.selectDoanVanByCapDoCompletedHandler(this, new SelectDoanVanByCapDoCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -478,11 +478,11 @@ namespace TOEFL_IBT.ServiceReferenceTOEFL_IBT {
         }
         
         private void OnSelectDoanVanByLoaiPhanThiCompleted(object state) {
-            if ((this.SelectDoanVanByLoaiPhanThiCompleted != null)) {
+            if ((this.selectDoanVanByLoaiPhanThiCompletedHandler != null)) {
                 System.ServiceModel.ClientBase<TOEFL_IBT.ServiceReferenceTOEFL_IBT.ServiceTOEF_IBT>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<TOEFL_IBT.ServiceReferenceTOEFL_IBT.ServiceTOEF_IBT>.InvokeAsyncCompletedEventArgs)(state));
                 // Raised only when a handler is attached, wrapping results, error, cancel flag and
                 // user state from the posted args.
-                this.SelectDoanVanByLoaiPhanThiCompleted(this, new SelectDoanVanByLoaiPhanThiCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.selectDoanVanByLoaiPhanThiCompletedHandler(this, new SelectDoanVanByLoaiPhanThiCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -543,11 +543,11 @@ namespace TOEFL_IBT.ServiceReferenceTOEFL_IBT {
         }
         
         private void OnSelectDoanVanByMaLoaiPhanThiMaLoaiDoanVanCompleted(object state) {
-            if ((this.SelectDoanVanByMaLoaiPhanThiMaLoaiDoanVanCompleted != null)) {
+            if ((this.selectDoanVanByMaLoaiPhanThiMaLoaiDoanVanCompletedHandler != null)) {
                 System.ServiceModel.ClientBase<TOEFL_IBT.ServiceReferenceTOEFL_IBT.ServiceTOEF_IBT>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<TOEFL_IBT.ServiceReferenceTOEFL_IBT.ServiceTOEF_IBT>.InvokeAsyncCompletedEventArgs)(state));
                 // Handlers get the typed args for this operation; e.UserState echoes whatever
                 // state the call was started with.
-                this.SelectDoanVanByMaLoaiPhanThiMaLoaiDoanVanCompleted(this, new SelectDoanVanByMaLoaiPhanThiMaLoaiDoanVanCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.selectDoanVanByMaLoaiPhanThiMaLoaiDoanVanCompletedHandler(this, new SelectDoanVanByMaLoaiPhanThiMaLoaiDoanVanCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         

@@ -92,9 +92,9 @@ namespace TOEFL_IBT.ServiceReferenceTOEFL_IBT {
         private void OnSelectDoanVanByCapDoLoaiPhanThiCompleted(object state) {
             // With no subscriber nothing happens, so the fetched collection and any error from the
             // call are dropped without notice.
-            if ((this.SelectDoanVanByCapDoLoaiPhanThiCompleted != null)) {
+            if ((this.selectDoanVanByCapDoLoaiPhanThiCompletedHandler != null)) {
                 System.ServiceModel.ClientBase<ServiceTOEF_IBT>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<ServiceTOEF_IBT>.InvokeAsyncCompletedEventArgs)(state));
-                this.SelectDoanVanByCapDoLoaiPhanThiCompleted(this, new SelectDoanVanByCapDoLoaiPhanThiCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.selectDoanVanByCapDoLoaiPhanThiCompletedHandler(this, new SelectDoanVanByCapDoLoaiPhanThiCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         

@@ -393,9 +393,9 @@ namespace TOEFL_IBT.ServiceReferenceTOEFL_IBT {
         /// Raises SelectLoaiPhanThiByIDCompleted only when subscribed.
         /// </summary>
         private void OnSelectLoaiPhanThiByIDCompleted(object state) {
-            if ((this.SelectLoaiPhanThiByIDCompleted != null)) {
+            if ((this.selectLoaiPhanThiByIDCompletedHandler != null)) {
                 System.ServiceModel.ClientBase<ServiceTOEF_IBT>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<ServiceTOEF_IBT>.InvokeAsyncCompletedEventArgs)(state));
-                this.SelectLoaiPhanThiByIDCompleted(this, new SelectLoaiPhanThiByIDCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.selectLoaiPhanThiByIDCompletedHandler(this, new SelectLoaiPhanThiByIDCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -465,9 +465,9 @@ namespace TOEFL_IBT.ServiceReferenceTOEFL_IBT {
         /// the event when a handler is attached.
         /// </summary>
         private void OnSelectLoaiPhanThiByMaDoanVanCompleted(object state) {
-            if ((this.SelectLoaiPhanThiByMaDoanVanCompleted != null)) {
+            if ((this.selectLoaiPhanThiByMaDoanVanCompletedHandler != null)) {
                 System.ServiceModel.ClientBase<ServiceTOEF_IBT>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<ServiceTOEF_IBT>.InvokeAsyncCompletedEventArgs)(state));
-                this.SelectLoaiPhanThiByMaDoanVanCompleted(this, new SelectLoaiPhanThiByMaDoanVanCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.selectLoaiPhanThiByMaDoanVanCompletedHandler(this, new SelectLoaiPhanThiByMaDoanVanCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -537,9 +537,9 @@ namespace TOEFL_IBT.ServiceReferenceTOEFL_IBT {
         /// SelectReadingAllCompleted has no handler.
         /// </summary>
         private void OnSelectReadingAllCompleted(object state) {
-            if ((this.SelectReadingAllCompleted != null)) {
+            if ((this.selectReadingAllCompletedHandler != null)) {
                 System.ServiceModel.ClientBase<ServiceTOEF_IBT>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<ServiceTOEF_IBT>.InvokeAsyncCompletedEventArgs)(state));
-                this.SelectReadingAllCompleted(this, new SelectReadingAllCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.selectReadingAllCompletedHandler(this, new SelectReadingAllCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -606,9 +606,9 @@ namespace TOEFL_IBT.ServiceReferenceTOEFL_IBT {
         /// and UserState.
         /// </summary>
         private void OnSelectReadingByIDCompleted(object state) {
-            if ((this.SelectReadingByIDCompleted != null)) {
+            if ((this.selectReadingByIDCompletedHandler != null)) {
                 System.ServiceModel.ClientBase<ServiceTOEF_IBT>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<ServiceTOEF_IBT>.InvokeAsyncCompletedEventArgs)(state));
-                this.SelectReadingByIDCompleted(this, new SelectReadingByIDCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.selectReadingByIDCompletedHandler(this, new SelectReadingByIDCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         

@@ -90,13 +90,13 @@ namespace TOEFL_IBT.ServiceReferenceTOEFL_IBT {
         /// dropped without notice.
         /// </summary>
         private void OnSelectReadingByMaDoanVanCompleted(object state) {
-            if ((this.SelectReadingByMaDoanVanCompleted != null)) {
+            if ((this.selectReadingByMaDoanVanCompletedHandler != null)) {
                 // The state object is the InvokeAsyncCompletedEventArgs that InvokeAsync built
                 // from the end delegate's array, or from the exception it caught.
                 System.ServiceModel.ClientBase<ServiceTOEF_IBT>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<ServiceTOEF_IBT>.InvokeAsyncCompletedEventArgs)(state));
                 // Error and Cancelled are passed along so a handler can check them before it reads
                 // the result collection.
-                this.SelectReadingByMaDoanVanCompleted(this, new SelectReadingByMaDoanVanCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.selectReadingByMaDoanVanCompletedHandler(this, new SelectReadingByMaDoanVanCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -164,9 +164,9 @@ namespace TOEFL_IBT.ServiceReferenceTOEFL_IBT {
         /// attached, the outcome is discarded.
         /// </summary>
         private void OnSelectReadingByMaDoanVanMaLoaiCauReadingCompleted(object state) {
-            if ((this.SelectReadingByMaDoanVanMaLoaiCauReadingCompleted != null)) {
+            if ((this.selectReadingByMaDoanVanMaLoaiCauReadingCompletedHandler != null)) {
                 System.ServiceModel.ClientBase<ServiceTOEF_IBT>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<ServiceTOEF_IBT>.InvokeAsyncCompletedEventArgs)(state));
-                this.SelectReadingByMaDoanVanMaLoaiCauReadingCompleted(this, new SelectReadingByMaDoanVanMaLoaiCauReadingCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.selectReadingByMaDoanVanMaLoaiCauReadingCompletedHandler(this, new SelectReadingByMaDoanVanMaLoaiCauReadingCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -234,9 +234,9 @@ namespace TOEFL_IBT.ServiceReferenceTOEFL_IBT {
         /// the event only when a handler is subscribed.
         /// </summary>
         private void OnSelectReadingByMaLoaiCauHoiReadingCompleted(object state) {
-            if ((this.SelectReadingByMaLoaiCauHoiReadingCompleted != null)) {
+            if ((this.selectReadingByMaLoaiCauHoiReadingCompletedHandler != null)) {
                 System.ServiceModel.ClientBase<ServiceTOEF_IBT>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<ServiceTOEF_IBT>.InvokeAsyncCompletedEventArgs)(state));
-                this.SelectReadingByMaLoaiCauHoiReadingCompleted(this, new SelectReadingByMaLoaiCauHoiReadingCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.selectReadingByMaLoaiCauHoiReadingCompletedHandler(this, new SelectReadingByMaLoaiCauHoiReadingCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -303,9 +303,9 @@ namespace TOEFL_IBT.ServiceReferenceTOEFL_IBT {
         /// results, error, cancel flag and caller state.
         /// </summary>
         private void OnSelectReadingByMaLoaiPhanThiCompleted(object state) {
-            if ((this.SelectReadingByMaLoaiPhanThiCompleted != null)) {
+            if ((this.selectReadingByMaLoaiPhanThiCompletedHandler != null)) {
                 System.ServiceModel.ClientBase<ServiceTOEF_IBT>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<ServiceTOEF_IBT>.InvokeAsyncCompletedEventArgs)(state));
-                this.SelectReadingByMaLoaiPhanThiCompleted(this, new SelectReadingByMaLoaiPhanThiCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.selectReadingByMaLoaiPhanThiCompletedHandler(this, new SelectReadingByMaLoaiPhanThiCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -370,9 +370,9 @@ namespace TOEFL_IBT.ServiceReferenceTOEFL_IBT {
         /// Drops the outcome when no handler is attached; otherwise it raises the typed event.
         /// </summary>
         private void OnSelectReadingByMaLoaiPhanThiMaLoaiDoanVanCompleted(object state) {
-            if ((this.SelectReadingByMaLoaiPhanThiMaLoaiDoanVanCompleted != null)) {
+            if ((this.selectReadingByMaLoaiPhanThiMaLoaiDoanVanCompletedHandler != null)) {
                 System.ServiceModel.ClientBase<ServiceTOEF_IBT>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<ServiceTOEF_IBT>.InvokeAsyncCompletedEventArgs)(state));
-                this.SelectReadingByMaLoaiPhanThiMaLoaiDoanVanCompleted(this, new SelectReadingByMaLoaiPhanThiMaLoaiDoanVanCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.selectReadingByMaLoaiPhanThiMaLoaiDoanVanCompletedHandler(this, new SelectReadingByMaLoaiPhanThiMaLoaiDoanVanCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -443,9 +443,9 @@ namespace TOEFL_IBT.ServiceReferenceTOEFL_IBT {
         /// cancel flag along with the results.
         /// </summary>
         private void OnSelectReadingByMaLoaiPhanThiMaLoaiDoanVanMaCapDoCompleted(object state) {
-            if ((this.SelectReadingByMaLoaiPhanThiMaLoaiDoanVanMaCapDoCompleted != null)) {
+            if ((this.selectReadingByMaLoaiPhanThiMaLoaiDoanVanMaCapDoCompletedHandler != null)) {
                 System.ServiceModel.ClientBase<ServiceTOEF_IBT>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<ServiceTOEF_IBT>.InvokeAsyncCompletedEventArgs)(state));
-                this.SelectReadingByMaLoaiPhanThiMaLoaiDoanVanMaCapDoCompleted(this, new SelectReadingByMaLoaiPhanThiMaLoaiDoanVanMaCapDoCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.selectReadingByMaLoaiPhanThiMaLoaiDoanVanMaCapDoCompletedHandler(this, new SelectReadingByMaLoaiPhanThiMaLoaiDoanVanMaCapDoCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -515,9 +515,9 @@ namespace TOEFL_IBT.ServiceReferenceTOEFL_IBT {
         /// Raises SelectSpeakingAllCompleted only when a handler is subscribed.
         /// </summary>
         private void OnSelectSpeakingAllCompleted(object state) {
-            if ((this.SelectSpeakingAllCompleted != null)) {
+            if ((this.selectSpeakingAllCompletedHandler != null)) {
                 System.ServiceModel.ClientBase<ServiceTOEF_IBT>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<ServiceTOEF_IBT>.InvokeAsyncCompletedEventArgs)(state));
-                this.SelectSpeakingAllCompleted(this, new SelectSpeakingAllCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.selectSpeakingAllCompletedHandler(this, new SelectSpeakingAllCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         

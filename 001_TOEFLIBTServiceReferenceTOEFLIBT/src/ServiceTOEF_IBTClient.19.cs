@@ -10,9 +10,9 @@ namespace TOEFL_IBT.ServiceReferenceTOEFL_IBT {
                     retVal};
         }
         private void OnSelectSpeakingByIDCompleted(object state) {
-            if ((this.SelectSpeakingByIDCompleted != null)) {
+            if ((this.selectSpeakingByIDCompletedHandler != null)) {
                 System.ServiceModel.ClientBase<TOEFL_IBT.ServiceReferenceTOEFL_IBT.ServiceTOEF_IBT>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<TOEFL_IBT.ServiceReferenceTOEFL_IBT.ServiceTOEF_IBT>.InvokeAsyncCompletedEventArgs)(state));
-                this.SelectSpeakingByIDCompleted(this, new SelectSpeakingByIDCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.selectSpeakingByIDCompletedHandler(this, new SelectSpeakingByIDCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         public void SelectSpeakingByIDAsync(int MaCauHoi) {
@@ -49,9 +49,9 @@ namespace TOEFL_IBT.ServiceReferenceTOEFL_IBT {
                     retVal};
         }
         private void OnSelectSpeakingByMaDoanVanCompleted(object state) {
-            if ((this.SelectSpeakingByMaDoanVanCompleted != null)) {
+            if ((this.selectSpeakingByMaDoanVanCompletedHandler != null)) {
                 System.ServiceModel.ClientBase<TOEFL_IBT.ServiceReferenceTOEFL_IBT.ServiceTOEF_IBT>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<TOEFL_IBT.ServiceReferenceTOEFL_IBT.ServiceTOEF_IBT>.InvokeAsyncCompletedEventArgs)(state));
-                this.SelectSpeakingByMaDoanVanCompleted(this, new SelectSpeakingByMaDoanVanCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.selectSpeakingByMaDoanVanCompletedHandler(this, new SelectSpeakingByMaDoanVanCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         public void SelectSpeakingByMaDoanVanAsync(int MaDoanVan) {
@@ -89,9 +89,9 @@ namespace TOEFL_IBT.ServiceReferenceTOEFL_IBT {
                     retVal};
         }
         private void OnSelectSpeakingByMaDoanVanMaLoaiCauHoiSpeakingCompleted(object state) {
-            if ((this.SelectSpeakingByMaDoanVanMaLoaiCauHoiSpeakingCompleted != null)) {
+            if ((this.selectSpeakingByMaDoanVanMaLoaiCauHoiSpeakingCompletedHandler != null)) {
                 System.ServiceModel.ClientBase<TOEFL_IBT.ServiceReferenceTOEFL_IBT.ServiceTOEF_IBT>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<TOEFL_IBT.ServiceReferenceTOEFL_IBT.ServiceTOEF_IBT>.InvokeAsyncCompletedEventArgs)(state));
-                this.SelectSpeakingByMaDoanVanMaLoaiCauHoiSpeakingCompleted(this, new SelectSpeakingByMaDoanVanMaLoaiCauHoiSpeakingCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.selectSpeakingByMaDoanVanMaLoaiCauHoiSpeakingCompletedHandler(this, new SelectSpeakingByMaDoanVanMaLoaiCauHoiSpeakingCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         public void SelectSpeakingByMaDoanVanMaLoaiCauHoiSpeakingAsync(int MaDoanVan, int MaLoaiCauHoiSpeaking) {
@@ -129,9 +129,9 @@ namespace TOEFL_IBT.ServiceReferenceTOEFL_IBT {
                     retVal};
         }
         private void OnSelectSpeakingByMaLoaiCauHoiSpeakingCompleted(object state) {
-            if ((this.SelectSpeakingByMaLoaiCauHoiSpeakingCompleted != null)) {
+            if ((this.selectSpeakingByMaLoaiCauHoiSpeakingCompletedHandler != null)) {
                 System.ServiceModel.ClientBase<TOEFL_IBT.ServiceReferenceTOEFL_IBT.ServiceTOEF_IBT>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<TOEFL_IBT.ServiceReferenceTOEFL_IBT.ServiceTOEF_IBT>.InvokeAsyncCompletedEventArgs)(state));
-                this.SelectSpeakingByMaLoaiCauHoiSpeakingCompleted(this, new SelectSpeakingByMaLoaiCauHoiSpeakingCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.selectSpeakingByMaLoaiCauHoiSpeakingCompletedHandler(this, new SelectSpeakingByMaLoaiCauHoiSpeakingCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         public void SelectSpeakingByMaLoaiCauHoiSpeakingAsync(int MaLoaiCauHoiSpeaking) {
@@ -167,9 +167,9 @@ namespace TOEFL_IBT.ServiceReferenceTOEFL_IBT {
                     retVal};
         }
         private void OnSelectListeningAllCompleted(object state) {
-            if ((this.SelectListeningAllCompleted != null)) {
+            if ((this.selectListeningAllCompletedHandler != null)) {
                 System.ServiceModel.ClientBase<TOEFL_IBT.ServiceReferenceTOEFL_IBT.ServiceTOEF_IBT>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<TOEFL_IBT.ServiceReferenceTOEFL_IBT.ServiceTOEF_IBT>.InvokeAsyncCompletedEventArgs)(state));
-                this.SelectListeningAllCompleted(this, new SelectListeningAllCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.selectListeningAllCompletedHandler(this, new SelectListeningAllCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         public void SelectListeningAllAsync() {
@@ -205,9 +205,9 @@ namespace TOEFL_IBT.ServiceReferenceTOEFL_IBT {
                     retVal};
         }
         private void OnSelectListeningByIDCompleted(object state) {
-            if ((this.SelectListeningByIDCompleted != null)) {
+            if ((this.selectListeningByIDCompletedHandler != null)) {
                 System.ServiceModel.ClientBase<TOEFL_IBT.ServiceReferenceTOEFL_IBT.ServiceTOEF_IBT>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<TOEFL_IBT.ServiceReferenceTOEFL_IBT.ServiceTOEF_IBT>.InvokeAsyncCompletedEventArgs)(state));
-                this.SelectListeningByIDCompleted(this, new SelectListeningByIDCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.selectListeningByIDCompletedHandler(this, new SelectListeningByIDCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         public void SelectListeningByIDAsync(int MaCauHoi) {
@@ -244,9 +244,9 @@ namespace TOEFL_IBT.ServiceReferenceTOEFL_IBT {
                     retVal};
         }
         private void OnSelectListeningByMaDoanVanCompleted(object state) {
-            if ((this.SelectListeningByMaDoanVanCompleted != null)) {
+            if ((this.selectListeningByMaDoanVanCompletedHandler != null)) {
                 System.ServiceModel.ClientBase<TOEFL_IBT.ServiceReferenceTOEFL_IBT.ServiceTOEF_IBT>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<TOEFL_IBT.ServiceReferenceTOEFL_IBT.ServiceTOEF_IBT>.InvokeAsyncCompletedEventArgs)(state));
-                this.SelectListeningByMaDoanVanCompleted(this, new SelectListeningByMaDoanVanCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.selectListeningByMaDoanVanCompletedHandler(this, new SelectListeningByMaDoanVanCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         public void SelectListeningByMaDoanVanAsync(int MaDoanVan) {
@@ -284,9 +284,9 @@ namespace TOEFL_IBT.ServiceReferenceTOEFL_IBT {
                     retVal};
         }
         private void OnSelectListeningByMaDoanVanMaLoaiCauListeningCompleted(object state) {
-            if ((this.SelectListeningByMaDoanVanMaLoaiCauListeningCompleted != null)) {
+            if ((this.selectListeningByMaDoanVanMaLoaiCauListeningCompletedHandler != null)) {
                 System.ServiceModel.ClientBase<TOEFL_IBT.ServiceReferenceTOEFL_IBT.ServiceTOEF_IBT>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<TOEFL_IBT.ServiceReferenceTOEFL_IBT.ServiceTOEF_IBT>.InvokeAsyncCompletedEventArgs)(state));
-                this.SelectListeningByMaDoanVanMaLoaiCauListeningCompleted(this, new SelectListeningByMaDoanVanMaLoaiCauListeningCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.selectListeningByMaDoanVanMaLoaiCauListeningCompletedHandler(this, new SelectListeningByMaDoanVanMaLoaiCauListeningCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         public void SelectListeningByMaDoanVanMaLoaiCauListeningAsync(int MaDoanVan, int MaLoaiCauHoiListening) {

@@ -22,12 +22,12 @@ namespace TOEFL_IBT.ServiceReferenceTOEFL_IBT {
         /// </summary>
         private void OnSelectLoaiNhanVienAllCompleted(object state) {
             // When et is null the reply is discarded, and no arguments object is built.
-            if ((this.et != null)) {
+            if ((this.SelectLoaiNhanVienAllCompleted != null)) {
                 InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
                 // Results, Error, Cancelled and UserState are passed across unchanged. Error
                 // arrives alongside Results, so it should be checked before relying on any result
                 // from a call that may have faulted.
-                this.et(this, new SelectLoaiNhanVienAllCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.SelectLoaiNhanVienAllCompleted(this, new SelectLoaiNhanVienAllCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -87,9 +87,9 @@ namespace TOEFL_IBT.ServiceReferenceTOEFL_IBT {
         /// </summary>
         private void OnOpenCompleted(object state) {
             // eu is invoked only when it is non-null; otherwise the completion passes unobserved.
-            if ((this.eu != null)) {
+            if ((this.OpenCompleted != null)) {
                 InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
-                this.eu(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
+                this.OpenCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -140,9 +140,9 @@ namespace TOEFL_IBT.ServiceReferenceTOEFL_IBT {
         /// </summary>
         private void OnCloseCompleted(object state) {
             // ev is invoked only when it is non-null.
-            if ((this.ev != null)) {
+            if ((this.CloseCompleted != null)) {
                 InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
-                this.ev(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
+                this.CloseCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
             }
         }
         

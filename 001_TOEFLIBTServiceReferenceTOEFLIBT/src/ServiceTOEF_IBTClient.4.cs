@@ -11,88 +11,88 @@ namespace TOEFL_IBT.ServiceReferenceTOEFL_IBT {
         /// Handlers attached here go to bk, which no other accessor in this class uses.
         /// </summary>
         public event System.EventHandler<SelectDapAnWritingByMaDeThiCompletedEventArgs> SelectDapAnWritingByMaDeThiCompleted {
-            add { bk += value; }
-            remove { bk -= value; }
+            add { selectDapAnWritingByMaDeThiCompletedHandler += value; }
+            remove { selectDapAnWritingByMaDeThiCompletedHandler -= value; }
         }
         public event System.EventHandler<SelectCapDoAllCompletedEventArgs> SelectCapDoAllCompleted {
-            add { bl += value; }
-            remove { bl -= value; }
+            add { selectCapDoAllCompletedHandler += value; }
+            remove { selectCapDoAllCompletedHandler -= value; }
         }
         public event System.EventHandler<SelectCapDoByIDCompletedEventArgs> SelectCapDoByIDCompleted {
-            add { bm += value; }
-            remove { bm -= value; }
+            add { selectCapDoByIDCompletedHandler += value; }
+            remove { selectCapDoByIDCompletedHandler -= value; }
         }
         public event System.EventHandler<SelectCapDoByMaDoanVanCompletedEventArgs> SelectCapDoByMaDoanVanCompleted {
-            add { bn += value; }
-            remove { bn -= value; }
+            add { selectCapDoByMaDoanVanCompletedHandler += value; }
+            remove { selectCapDoByMaDoanVanCompletedHandler -= value; }
         }
         public event System.EventHandler<SelectChuDeAllCompletedEventArgs> SelectChuDeAllCompleted {
-            add { bo += value; }
-            remove { bo -= value; }
+            add { selectChuDeAllCompletedHandler += value; }
+            remove { selectChuDeAllCompletedHandler -= value; }
         }
         public event System.EventHandler<SelectChuDeByIDCompletedEventArgs> SelectChuDeByIDCompleted {
-            add { bp += value; }
-            remove { bp -= value; }
+            add { selectChuDeByIDCompletedHandler += value; }
+            remove { selectChuDeByIDCompletedHandler -= value; }
         }
         public event System.EventHandler<SelectChuDeByMaDoanVanCompletedEventArgs> SelectChuDeByMaDoanVanCompleted {
-            add { bq += value; }
-            remove { bq -= value; }
+            add { selectChuDeByMaDoanVanCompletedHandler += value; }
+            remove { selectChuDeByMaDoanVanCompletedHandler -= value; }
         }
         public event System.EventHandler<SelectDapAnReadingByIDCompletedEventArgs> SelectDapAnReadingByIDCompleted {
-            add { br += value; }
-            remove { br -= value; }
+            add { selectDapAnReadingByIDCompletedHandler += value; }
+            remove { selectDapAnReadingByIDCompletedHandler -= value; }
         }
         public event System.EventHandler<SelectDapAnReadingByMaCauHoiCompletedEventArgs> SelectDapAnReadingByMaCauHoiCompleted {
-            add { bs += value; }
-            remove { bs -= value; }
+            add { selectDapAnReadingByMaCauHoiCompletedHandler += value; }
+            remove { selectDapAnReadingByMaCauHoiCompletedHandler -= value; }
         }
         public event System.EventHandler<SelectDapAnReadingByMaCauHoiDapAnDungCompletedEventArgs> SelectDapAnReadingByMaCauHoiDapAnDungCompleted {
-            add { bt += value; }
-            remove { bt -= value; }
+            add { selectDapAnReadingByMaCauHoiDapAnDungCompletedHandler += value; }
+            remove { selectDapAnReadingByMaCauHoiDapAnDungCompletedHandler -= value; }
         }
         public event System.EventHandler<SelectDapAnReadingByMaLoaiDoanVanMaLoaiPhanThiCompletedEventArgs> SelectDapAnReadingByMaLoaiDoanVanMaLoaiPhanThiCompleted {
-            add { bu += value; }
-            remove { bu -= value; }
+            add { selectDapAnReadingByMaLoaiDoanVanMaLoaiPhanThiCompletedHandler += value; }
+            remove { selectDapAnReadingByMaLoaiDoanVanMaLoaiPhanThiCompletedHandler -= value; }
         }
         public event System.EventHandler<SelectDapAnReadingByMaLoaiPhanThiCompletedEventArgs> SelectDapAnReadingByMaLoaiPhanThiCompleted {
-            add { bv += value; }
-            remove { bv -= value; }
+            add { selectDapAnReadingByMaLoaiPhanThiCompletedHandler += value; }
+            remove { selectDapAnReadingByMaLoaiPhanThiCompletedHandler -= value; }
         }
         public event System.EventHandler<SelectDapAnSpeakingAllCompletedEventArgs> SelectDapAnSpeakingAllCompleted {
-            add { bw += value; }
-            remove { bw -= value; }
+            add { selectDapAnSpeakingAllCompletedHandler += value; }
+            remove { selectDapAnSpeakingAllCompletedHandler -= value; }
         }
         public event System.EventHandler<SelectDapAnSpeakingByIDCompletedEventArgs> SelectDapAnSpeakingByIDCompleted {
-            add { bx += value; }
-            remove { bx -= value; }
+            add { selectDapAnSpeakingByIDCompletedHandler += value; }
+            remove { selectDapAnSpeakingByIDCompletedHandler -= value; }
         }
         /// <summary>
         /// The passage events, from here to the end, each cover one filter: none, level, section
         /// type, both types, or level with section type.
         /// </summary>
         public event System.EventHandler<SelectDoanVanAllCompletedEventArgs> SelectDoanVanAllCompleted {
-            add { bz += value; }
-            remove { bz -= value; }
+            add { selectDoanVanAllCompletedHandler += value; }
+            remove { selectDoanVanAllCompletedHandler -= value; }
         }
         public event System.EventHandler<SelectDoanVanByCapDoCompletedEventArgs> SelectDoanVanByCapDoCompleted {
-            add { ca += value; }
-            remove { ca -= value; }
+            add { selectDoanVanByCapDoCompletedHandler += value; }
+            remove { selectDoanVanByCapDoCompletedHandler -= value; }
         }
         public event System.EventHandler<SelectDoanVanByLoaiPhanThiCompletedEventArgs> SelectDoanVanByLoaiPhanThiCompleted {
-            add { cb += value; }
-            remove { cb -= value; }
+            add { selectDoanVanByLoaiPhanThiCompletedHandler += value; }
+            remove { selectDoanVanByLoaiPhanThiCompletedHandler -= value; }
         }
         public event System.EventHandler<SelectDoanVanByMaLoaiPhanThiMaLoaiDoanVanCompletedEventArgs> SelectDoanVanByMaLoaiPhanThiMaLoaiDoanVanCompleted {
-            add { cc += value; }
-            remove { cc -= value; }
+            add { selectDoanVanByMaLoaiPhanThiMaLoaiDoanVanCompletedHandler += value; }
+            remove { selectDoanVanByMaLoaiPhanThiMaLoaiDoanVanCompletedHandler -= value; }
         }
         /// <summary>
         /// Handlers attached here go to cd, kept apart from the level-only and section-only passage
         /// events above.
         /// </summary>
         public event System.EventHandler<SelectDoanVanByCapDoLoaiPhanThiCompletedEventArgs> SelectDoanVanByCapDoLoaiPhanThiCompleted {
-            add { cd += value; }
-            remove { cd -= value; }
+            add { selectDoanVanByCapDoLoaiPhanThiCompletedHandler += value; }
+            remove { selectDoanVanByCapDoLoaiPhanThiCompletedHandler -= value; }
         }
     }
 }

@@ -85,11 +85,11 @@ namespace TOEFL_IBT.ServiceReferenceTOEFL_IBT {
         /// dropped.
         /// </summary>
         private void OnSelectLoaiNhanVienByIDCompleted(object state) {
-            if ((this.SelectLoaiNhanVienByIDCompleted != null)) {
+            if ((this.selectLoaiNhanVienByIDCompletedHandler != null)) {
                 System.ServiceModel.ClientBase<ServiceTOEF_IBT>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<ServiceTOEF_IBT>.InvokeAsyncCompletedEventArgs)(state));
                 // Error, Cancelled and UserState are passed through unchanged. A caller that
                 // issued several requests can use UserState to tell which one finished.
-                this.SelectLoaiNhanVienByIDCompleted(this, new SelectLoaiNhanVienByIDCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.selectLoaiNhanVienByIDCompletedHandler(this, new SelectLoaiNhanVienByIDCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -159,9 +159,9 @@ namespace TOEFL_IBT.ServiceReferenceTOEFL_IBT {
         /// the result, error, cancellation flag and user state into the typed args.
         /// </summary>
         private void OnSelectLoaiNhanVienByMaNhanVienCompleted(object state) {
-            if ((this.SelectLoaiNhanVienByMaNhanVienCompleted != null)) {
+            if ((this.selectLoaiNhanVienByMaNhanVienCompletedHandler != null)) {
                 System.ServiceModel.ClientBase<ServiceTOEF_IBT>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<ServiceTOEF_IBT>.InvokeAsyncCompletedEventArgs)(state));
-                this.SelectLoaiNhanVienByMaNhanVienCompleted(this, new SelectLoaiNhanVienByMaNhanVienCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.selectLoaiNhanVienByMaNhanVienCompletedHandler(this, new SelectLoaiNhanVienByMaNhanVienCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
     }

@@ -95,9 +95,9 @@ namespace TOEFL_IBT.ServiceReferenceTOEFL_IBT {
         /// copied into the typed arguments.
         /// </summary>
         private void OnSelectNhanVienAllCompleted(object state) {
-            if ((this.SelectNhanVienAllCompleted != null)) {
+            if ((this.selectNhanVienAllCompletedHandler != null)) {
                 System.ServiceModel.ClientBase<TOEFL_IBT.ServiceReferenceTOEFL_IBT.ServiceTOEF_IBT>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<TOEFL_IBT.ServiceReferenceTOEFL_IBT.ServiceTOEF_IBT>.InvokeAsyncCompletedEventArgs)(state));
-                this.SelectNhanVienAllCompleted(this, new SelectNhanVienAllCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.selectNhanVienAllCompletedHandler(this, new SelectNhanVienAllCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -170,9 +170,9 @@ namespace TOEFL_IBT.ServiceReferenceTOEFL_IBT {
         /// given to SelectNhanVienByIDAsync.
         /// </summary>
         private void OnSelectNhanVienByIDCompleted(object state) {
-            if ((this.SelectNhanVienByIDCompleted != null)) {
+            if ((this.selectNhanVienByIDCompletedHandler != null)) {
                 System.ServiceModel.ClientBase<TOEFL_IBT.ServiceReferenceTOEFL_IBT.ServiceTOEF_IBT>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<TOEFL_IBT.ServiceReferenceTOEFL_IBT.ServiceTOEF_IBT>.InvokeAsyncCompletedEventArgs)(state));
-                this.SelectNhanVienByIDCompleted(this, new SelectNhanVienByIDCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.selectNhanVienByIDCompletedHandler(this, new SelectNhanVienByIDCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -244,9 +244,9 @@ namespace TOEFL_IBT.ServiceReferenceTOEFL_IBT {
         /// results, error, cancellation flag and user state from the captured arguments.
         /// </summary>
         private void OnSelectNhanVienByMaLoaiNhanVienCompleted(object state) {
-            if ((this.SelectNhanVienByMaLoaiNhanVienCompleted != null)) {
+            if ((this.selectNhanVienByMaLoaiNhanVienCompletedHandler != null)) {
                 System.ServiceModel.ClientBase<TOEFL_IBT.ServiceReferenceTOEFL_IBT.ServiceTOEF_IBT>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<TOEFL_IBT.ServiceReferenceTOEFL_IBT.ServiceTOEF_IBT>.InvokeAsyncCompletedEventArgs)(state));
-                this.SelectNhanVienByMaLoaiNhanVienCompleted(this, new SelectNhanVienByMaLoaiNhanVienCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.selectNhanVienByMaLoaiNhanVienCompletedHandler(this, new SelectNhanVienByMaLoaiNhanVienCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -315,9 +315,9 @@ namespace TOEFL_IBT.ServiceReferenceTOEFL_IBT {
         /// handler is subscribed.
         /// </summary>
         private void OnSelectNhanVienByMaTaiKhoanCompleted(object state) {
-            if ((this.SelectNhanVienByMaTaiKhoanCompleted != null)) {
+            if ((this.selectNhanVienByMaTaiKhoanCompletedHandler != null)) {
                 System.ServiceModel.ClientBase<TOEFL_IBT.ServiceReferenceTOEFL_IBT.ServiceTOEF_IBT>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<TOEFL_IBT.ServiceReferenceTOEFL_IBT.ServiceTOEF_IBT>.InvokeAsyncCompletedEventArgs)(state));
-                this.SelectNhanVienByMaTaiKhoanCompleted(this, new SelectNhanVienByMaTaiKhoanCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.selectNhanVienByMaTaiKhoanCompletedHandler(this, new SelectNhanVienByMaTaiKhoanCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -395,9 +395,9 @@ namespace TOEFL_IBT.ServiceReferenceTOEFL_IBT {
         /// Cancelled and UserState reach the handler.
         /// </summary>
         private void OnUpdateNhanVienByMaTaiKhoanCompleted(object state) {
-            if ((this.UpdateNhanVienByMaTaiKhoanCompleted != null)) {
+            if ((this.updateNhanVienByMaTaiKhoanCompletedHandler != null)) {
                 System.ServiceModel.ClientBase<TOEFL_IBT.ServiceReferenceTOEFL_IBT.ServiceTOEF_IBT>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<TOEFL_IBT.ServiceReferenceTOEFL_IBT.ServiceTOEF_IBT>.InvokeAsyncCompletedEventArgs)(state));
-                this.UpdateNhanVienByMaTaiKhoanCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
+                this.updateNhanVienByMaTaiKhoanCompletedHandler(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -481,9 +481,9 @@ namespace TOEFL_IBT.ServiceReferenceTOEFL_IBT {
         /// there is nothing to return.
         /// </summary>
         private void OnInsertNhanVienCompleted(object state) {
-            if ((this.InsertNhanVienCompleted != null)) {
+            if ((this.insertNhanVienCompletedHandler != null)) {
                 System.ServiceModel.ClientBase<TOEFL_IBT.ServiceReferenceTOEFL_IBT.ServiceTOEF_IBT>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<TOEFL_IBT.ServiceReferenceTOEFL_IBT.ServiceTOEF_IBT>.InvokeAsyncCompletedEventArgs)(state));
-                this.InsertNhanVienCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
+                this.insertNhanVienCompletedHandler(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -558,9 +558,9 @@ namespace TOEFL_IBT.ServiceReferenceTOEFL_IBT {
         /// but only when a handler is attached.
         /// </summary>
         private void OnSelectTaiKhoanAllCompleted(object state) {
-            if ((this.SelectTaiKhoanAllCompleted != null)) {
+            if ((this.selectTaiKhoanAllCompletedHandler != null)) {
                 System.ServiceModel.ClientBase<TOEFL_IBT.ServiceReferenceTOEFL_IBT.ServiceTOEF_IBT>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<TOEFL_IBT.ServiceReferenceTOEFL_IBT.ServiceTOEF_IBT>.InvokeAsyncCompletedEventArgs)(state));
-                this.SelectTaiKhoanAllCompleted(this, new SelectTaiKhoanAllCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.selectTaiKhoanAllCompletedHandler(this, new SelectTaiKhoanAllCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -628,9 +628,9 @@ namespace TOEFL_IBT.ServiceReferenceTOEFL_IBT {
         /// cancellation flag and user state when a handler is subscribed.
         /// </summary>
         private void OnSelectTaiKhoanByIDCompleted(object state) {
-            if ((this.SelectTaiKhoanByIDCompleted != null)) {
+            if ((this.selectTaiKhoanByIDCompletedHandler != null)) {
                 System.ServiceModel.ClientBase<TOEFL_IBT.ServiceReferenceTOEFL_IBT.ServiceTOEF_IBT>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<TOEFL_IBT.ServiceReferenceTOEFL_IBT.ServiceTOEF_IBT>.InvokeAsyncCompletedEventArgs)(state));
-                this.SelectTaiKhoanByIDCompleted(this, new SelectTaiKhoanByIDCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.selectTaiKhoanByIDCompletedHandler(this, new SelectTaiKhoanByIDCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         

@@ -86,12 +86,12 @@ namespace TOEFL_IBT.ServiceReferenceTOEFL_IBT {
         /// If no handler is attached, the result and any error are dropped without notice.
         /// </summary>
         private void OnSelectTaiKhoanByTenTaiKhoanCompleted(object state) {
-            if ((this.SelectTaiKhoanByTenTaiKhoanCompleted != null)) {
+            if ((this.selectTaiKhoanByTenTaiKhoanCompletedHandler != null)) {
                 System.ServiceModel.ClientBase<ServiceTOEF_IBT>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<ServiceTOEF_IBT>.InvokeAsyncCompletedEventArgs)(state));
                 // Results, Error, Cancelled and UserState are copied into the operation's own args
                 // type, so handlers get the account collection typed. Handlers should check Error
                 // before reading the result.
-                this.SelectTaiKhoanByTenTaiKhoanCompleted(this, new SelectTaiKhoanByTenTaiKhoanCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.selectTaiKhoanByTenTaiKhoanCompletedHandler(this, new SelectTaiKhoanByTenTaiKhoanCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -158,9 +158,9 @@ namespace TOEFL_IBT.ServiceReferenceTOEFL_IBT {
         /// otherwise the outcome, including any error, is discarded.
         /// </summary>
         private void OnSelectTaiKhoanByTenTaiKhoanMatKhauCompleted(object state) {
-            if ((this.SelectTaiKhoanByTenTaiKhoanMatKhauCompleted != null)) {
+            if ((this.selectTaiKhoanByTenTaiKhoanMatKhauCompletedHandler != null)) {
                 System.ServiceModel.ClientBase<ServiceTOEF_IBT>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<ServiceTOEF_IBT>.InvokeAsyncCompletedEventArgs)(state));
-                this.SelectTaiKhoanByTenTaiKhoanMatKhauCompleted(this, new SelectTaiKhoanByTenTaiKhoanMatKhauCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.selectTaiKhoanByTenTaiKhoanMatKhauCompletedHandler(this, new SelectTaiKhoanByTenTaiKhoanMatKhauCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -233,9 +233,9 @@ namespace TOEFL_IBT.ServiceReferenceTOEFL_IBT {
         /// that the update succeeded only because Error is null and Cancelled is false.
         /// </summary>
         private void OnUpdateTaiKhoanByMaTaiKhoanCompleted(object state) {
-            if ((this.UpdateTaiKhoanByMaTaiKhoanCompleted != null)) {
+            if ((this.updateTaiKhoanByMaTaiKhoanCompletedHandler != null)) {
                 System.ServiceModel.ClientBase<ServiceTOEF_IBT>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<ServiceTOEF_IBT>.InvokeAsyncCompletedEventArgs)(state));
-                this.UpdateTaiKhoanByMaTaiKhoanCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
+                this.updateTaiKhoanByMaTaiKhoanCompletedHandler(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -305,9 +305,9 @@ namespace TOEFL_IBT.ServiceReferenceTOEFL_IBT {
         /// discarded.
         /// </summary>
         private void OnSelectHocVienAllCompleted(object state) {
-            if ((this.SelectHocVienAllCompleted != null)) {
+            if ((this.selectHocVienAllCompletedHandler != null)) {
                 System.ServiceModel.ClientBase<ServiceTOEF_IBT>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<ServiceTOEF_IBT>.InvokeAsyncCompletedEventArgs)(state));
-                this.SelectHocVienAllCompleted(this, new SelectHocVienAllCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.selectHocVienAllCompletedHandler(this, new SelectHocVienAllCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -370,9 +370,9 @@ namespace TOEFL_IBT.ServiceReferenceTOEFL_IBT {
         /// is discarded.
         /// </summary>
         private void OnSelectHocVienByIDCompleted(object state) {
-            if ((this.SelectHocVienByIDCompleted != null)) {
+            if ((this.selectHocVienByIDCompletedHandler != null)) {
                 System.ServiceModel.ClientBase<ServiceTOEF_IBT>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<ServiceTOEF_IBT>.InvokeAsyncCompletedEventArgs)(state));
-                this.SelectHocVienByIDCompleted(this, new SelectHocVienByIDCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.selectHocVienByIDCompletedHandler(this, new SelectHocVienByIDCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -434,9 +434,9 @@ namespace TOEFL_IBT.ServiceReferenceTOEFL_IBT {
         /// the outcome is discarded.
         /// </summary>
         private void OnSelectHocVienByMaLoaiHocVienCompleted(object state) {
-            if ((this.SelectHocVienByMaLoaiHocVienCompleted != null)) {
+            if ((this.selectHocVienByMaLoaiHocVienCompletedHandler != null)) {
                 System.ServiceModel.ClientBase<ServiceTOEF_IBT>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<ServiceTOEF_IBT>.InvokeAsyncCompletedEventArgs)(state));
-                this.SelectHocVienByMaLoaiHocVienCompleted(this, new SelectHocVienByMaLoaiHocVienCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.selectHocVienByMaLoaiHocVienCompletedHandler(this, new SelectHocVienByMaLoaiHocVienCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -499,9 +499,9 @@ namespace TOEFL_IBT.ServiceReferenceTOEFL_IBT {
         /// outcome is discarded.
         /// </summary>
         private void OnSelectHocVienByMaTaiKhoanCompleted(object state) {
-            if ((this.SelectHocVienByMaTaiKhoanCompleted != null)) {
+            if ((this.selectHocVienByMaTaiKhoanCompletedHandler != null)) {
                 System.ServiceModel.ClientBase<ServiceTOEF_IBT>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<ServiceTOEF_IBT>.InvokeAsyncCompletedEventArgs)(state));
-                this.SelectHocVienByMaTaiKhoanCompleted(this, new SelectHocVienByMaTaiKhoanCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.selectHocVienByMaTaiKhoanCompletedHandler(this, new SelectHocVienByMaTaiKhoanCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -574,9 +574,9 @@ namespace TOEFL_IBT.ServiceReferenceTOEFL_IBT {
         /// Plain AsyncCompletedEventArgs: handlers see only Error, Cancelled and UserState.
         /// </summary>
         private void OnUpdateHocVienByMaTaiKhoanCompleted(object state) {
-            if ((this.UpdateHocVienByMaTaiKhoanCompleted != null)) {
+            if ((this.updateHocVienByMaTaiKhoanCompletedHandler != null)) {
                 System.ServiceModel.ClientBase<ServiceTOEF_IBT>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<ServiceTOEF_IBT>.InvokeAsyncCompletedEventArgs)(state));
-                this.UpdateHocVienByMaTaiKhoanCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
+                this.updateHocVienByMaTaiKhoanCompletedHandler(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
             }
         }
         

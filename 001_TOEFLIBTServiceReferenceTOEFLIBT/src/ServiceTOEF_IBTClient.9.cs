@@ -51,9 +51,9 @@ namespace TOEFL_IBT.ServiceReferenceTOEFL_IBT {
         }
         
         private void OnInsertHocVienCompleted(object state) {
-            if ((this.InsertHocVienCompleted != null)) {
+            if ((this.insertHocVienCompletedHandler != null)) {
                 System.ServiceModel.ClientBase<ServiceTOEF_IBT>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<ServiceTOEF_IBT>.InvokeAsyncCompletedEventArgs)(state));
-                this.InsertHocVienCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
+                this.insertHocVienCompletedHandler(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
             }
         }
         
