@@ -854,7 +854,7 @@ namespace TOEFL_IBT.ServiceReferenceTOEFL_IBT {
     
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
-    [System.Runtime.Serialization.DataContractAttribute(Name="EntityKey", Namespace="http://schemas.datacontract.org/2004/07/System.Data", IsReference=true)]
+    [System.Runtime.Serialization.DataContractAttribute(Name="EntityKey", Namespace="http://schemas.datacontract.org/2004/07/System.Data.Entity.Core", IsReference=true)]
     public class EntityKey : object, System.ComponentModel.INotifyPropertyChanged {
         
         private string EntityContainerNameField;
