@@ -7,7 +7,7 @@ namespace TOEFL_IBT.ServiceReferenceTOEFL_IBT {
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.Runtime.Serialization.DataContractAttribute(Name="StructuralObject", Namespace="http://schemas.datacontract.org/2004/07/System.Data.Objects.DataClasses", IsReference=true)]
+    [System.Runtime.Serialization.DataContractAttribute(Name="StructuralObject", Namespace="http://schemas.datacontract.org/2004/07/System.Data.Entity.Core.Objects.DataClasses", IsReference=true)]
     [System.Runtime.Serialization.KnownTypeAttribute(typeof(TOEFL_IBT.ServiceReferenceTOEFL_IBT.LOAIDOANVAN))]
     [System.Runtime.Serialization.KnownTypeAttribute(typeof(TOEFL_IBT.ServiceReferenceTOEFL_IBT.GIOIHANTRUYCAPNHANVIEN))]
     [System.Runtime.Serialization.KnownTypeAttribute(typeof(TOEFL_IBT.ServiceReferenceTOEFL_IBT.NHANVIEN))]
@@ -58,7 +58,7 @@ namespace TOEFL_IBT.ServiceReferenceTOEFL_IBT {
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.Runtime.Serialization.DataContractAttribute(Name="EntityObject", Namespace="http://schemas.datacontract.org/2004/07/System.Data.Objects.DataClasses", IsReference=true)]
+    [System.Runtime.Serialization.DataContractAttribute(Name="EntityObject", Namespace="http://schemas.datacontract.org/2004/07/System.Data.Entity.Core.Objects.DataClasses", IsReference=true)]
     [System.Runtime.Serialization.KnownTypeAttribute(typeof(TOEFL_IBT.ServiceReferenceTOEFL_IBT.CHITIETQUATRINHTHI))]
     [System.Runtime.Serialization.KnownTypeAttribute(typeof(TOEFL_IBT.ServiceReferenceTOEFL_IBT.TAIKHOAN))]
     [System.Runtime.Serialization.KnownTypeAttribute(typeof(TOEFL_IBT.ServiceReferenceTOEFL_IBT.HOCVIEN))]
