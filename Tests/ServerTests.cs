@@ -1,29 +1,24 @@
-using System;
-using System.Diagnostics;
-using System.IO;
 using System.Net.Http;
 using Xunit;
 
 namespace TOEFL_IBT.Tests
 {
+    [Collection("service")]
     public class ServerTests
     {
+        private readonly ServiceFixture fixture;
+
+        public ServerTests(ServiceFixture fixture)
+        {
+            this.fixture = fixture;
+        }
+
         [Fact]
         public void ServerStartPrintsItsAddressAndAnswersWsdl()
         {
-            string exe = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "TOEFL_IBT.Server.exe");
-            Process server = Process.Start(new ProcessStartInfo("mono", "\"" + exe + "\"") { UseShellExecute = false, RedirectStandardOutput = true });
-            try
-            {
-                string address = server.StandardOutput.ReadLine();
-                Assert.StartsWith("http://localhost:", address);
-                string wsdl = new HttpClient().GetStringAsync(address + "?wsdl=wsdl0").Result;
-                Assert.Contains("SelectTaiKhoanByTenTaiKhoanMatKhau", wsdl);
-            }
-            finally
-            {
-                server.Kill();
-            }
+            Assert.StartsWith("http://localhost:", fixture.Address);
+            string wsdl = new HttpClient().GetStringAsync(fixture.Address + "?wsdl=wsdl0").Result;
+            Assert.Contains("SelectTaiKhoanByTenTaiKhoanMatKhau", wsdl);
         }
     }
 }
