@@ -1,5 +1,6 @@
-// Example: with the server running, logs in with a right and a wrong password, inserts a student and reads it back,
-// and reads the reading and listening questions, all through the client library's asynchronous operations.
+// Example: creates the client application's WebContext; with the server running, logs in with a right and a wrong
+// password, inserts a student and reads it back, and reads the reading and listening questions, all through the client
+// library's asynchronous operations.
 using System;
 using System.ComponentModel;
 using System.Linq;
@@ -12,6 +13,8 @@ namespace TOEFL_IBT.Example
     {
         public static void Main(string[] args)
         {
+            var context = new WebContext();
+            Console.WriteLine("WebContext.Current is the created context: " + ReferenceEquals(WebContext.Current, context));
             var client = new ServiceTOEF_IBTClient();
             var name = args.Length > 0 ? args[0] : "hocvien" + DateTime.Now.Ticks;
 
