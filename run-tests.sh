@@ -2,7 +2,7 @@
 # The README's test command: loads a fresh MariaDB database, builds everything, then runs the xunit tests under Mono.
 set -eo pipefail
 cd "$(dirname "$0")"
-004_TOEFLIBTWeb/Database/setup.sh
+TOEFL_IBT.Web/Database/setup.sh
 dotnet build TOEFL_IBT.slnx -nologo -v q
 RUNNER="${NUGET_PACKAGES:-$HOME/.nuget/packages}/xunit.runner.console/2.9.3/tools/net48/xunit.console.exe"
 mono "$RUNNER" Tests/bin/Debug/net48/TOEFL_IBT.Tests.dll -noshadow | tee /tmp/toefl-tests.log

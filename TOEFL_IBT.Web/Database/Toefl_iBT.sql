@@ -1,4 +1,4 @@
--- Toefl_iBT schema for MariaDB: one table per entity type of the model (004_TOEFLIBTWeb/Model) and one stored
+-- Toefl_iBT schema for MariaDB: one table per entity type of the model (TOEFL_IBT.Web/Model) and one stored
 -- procedure per function import of Toefl_iBTEntities. Values come in as procedure parameters.
 
 CREATE TABLE `CACHTHAOTACSPEAKING` (
